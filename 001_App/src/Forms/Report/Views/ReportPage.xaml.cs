@@ -1,0 +1,35 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace App.Forms.Report.Views
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class ReportPage : ContentPage
+    {
+        public ReportPage()
+        {
+            InitializeComponent();
+
+            // Logged once per page instance, here in the constructor rather than on each
+            // appearance.
+            App.Module.Base.Services.AppAnalytics.SelectView(this);
+            
+            listView.ItemSelected += ListView_ItemSelected;
+        }
+        protected override void OnAppearing()
+        {
+            base.OnAppearing();
+        }
+
+        void ListView_ItemSelected(object sender, SelectedItemChangedEventArgs e)
+        {
+            if (e.SelectedItem == null)
+            {
+                return;
+            }
+            // Clearing the selection keeps a tapped row from staying highlighted; the reset raises
+            // this event again with null, which the check above ignores.
+            listView.SelectedItem = null;
+        }
+    }
+}

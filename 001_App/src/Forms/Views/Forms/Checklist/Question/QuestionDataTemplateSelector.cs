@@ -1,0 +1,146 @@
+using System;
+using System.Collections.Generic;
+using Xamarin.Forms;
+using App.Module.Base.Views;
+using App.Forms.ViewModels.Forms;
+using App.Module.Forms.Views.Checklist.Question.Views;
+using App.Module.Forms.ViewModels.Checklist.Question.ViewModels;
+using QAQC.Service.Core.Models.Form.Question;
+using App.Tools;
+
+
+namespace App.Forms.Views.Forms.Checklist.Question
+{
+    /// <summary>
+    /// Chooses the cell used to show each checklist question, based on the question's type.
+    /// </summary>
+    public class QuestionDataTemplateSelector : DataTemplateSelector
+	{
+        /// <summary>
+        /// There is one template per question type. It is built the first time that type is seen
+        /// and reused from then on.
+        /// </summary>
+        Dictionary<QuestionType, DataTemplate> _templates = new Dictionary<QuestionType, DataTemplate>();
+
+        /// <summary>
+        /// The container's binding context is expected to be a FormVM and the item a QuestionModel.
+        /// A null item throws when its Type is read.
+        /// </summary>
+        protected override DataTemplate OnSelectTemplate(object item, BindableObject container)
+        {
+            var vm = (container.BindingContext) as FormVM;
+            var question = item as QuestionModel;
+            if (_templates.ContainsKey(question.Type))
+            {
+                return _templates[question.Type];
+            }
+            // The factory runs for every cell the list creates, so each cell gets its own view.
+            // The vm and question used are the ones captured when this type was first seen.
+            var dt = new DataTemplate(() =>
+            {
+                var questionView = GetQuestionView(vm, question);
+
+                var viewCell = new ViewCell()
+                {
+                    View = questionView
+                };
+                return viewCell;
+            });
+            _templates.Add(question.Type, dt);
+            return _templates[question.Type];
+        }
+
+        /// <summary>
+        /// Maps a question type to its view. Types not listed here get a FakeView, so every type
+        /// yields a non-null view.
+        /// </summary>
+        private ContentView GetQuestionView(FormVM vm, QuestionModel question)
+        {
+            ContentView viewCell = null;
+            switch (question.Type)
+            {
+                // All choice-style questions share the horizontal layout.
+                case QuestionType.radio_buttons:
+                case QuestionType.checkboxes:
+                case QuestionType.stars:
+                case QuestionType.Facilities:
+                    {
+                        viewCell = new HorizontalQuestionView();
+                        break;
+                    }
+                case QuestionType.SignatureCapture:
+                    {
+                        viewCell = new SignatureView();
+                        break;
+                    }
+                case QuestionType.pictures:
+                    {
+                        // The picture view is given the form id, so vm must be non-null for this
+                        // type.
+                        viewCell = new PictureView(vm.Form.Id);
+                        break;
+                    }
+                case QuestionType.select:
+                    {
+                        viewCell = new VerticalQuestionView();
+                        break;
+                    }
+                case QuestionType.HelpText:
+                    {
+                        viewCell = new HelpTextView();
+                        break;
+                    }
+                case QuestionType.comment:
+                    {
+                        viewCell = new TextBoxView();
+                        break;
+                    }
+                case QuestionType.select3:
+                case QuestionType.select10:
+                case QuestionType.select67:
+                    {
+                        viewCell = new DropDownView();
+                        break;
+                    }
+                case QuestionType.Time:
+                    {
+                        viewCell = new TimeView();
+                        break;
+                    }
+                case QuestionType.Date:
+                    {
+                        viewCell = new DateView();
+                        break;
+                    }
+                // The counter and completion views take the form view model so they can read the
+                // state of the whole form.
+                case QuestionType.FailedSectionCounter:
+                    {
+                        viewCell = new FailedSectionCounterView(vm);
+                        break;
+                    }
+                case QuestionType.FailedQuestionCounter:
+                    {
+                        viewCell = new FailedQuestionCounterView(vm);
+                        break;
+                    }
+                case QuestionType.AnswerCounter:
+                    {
+                        viewCell = new AnswerCounterView(vm);
+                        break;
+                    }
+                case QuestionType.Complete:
+                    {
+                        viewCell = new CompleteView(vm);
+                        break;
+                    }
+                default:
+                    {
+                        viewCell = new FakeView();
+                        break;
+                    }
+            }
+            return viewCell;
+        }
+   }
+}

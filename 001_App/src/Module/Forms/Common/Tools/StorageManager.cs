@@ -1,0 +1,73 @@
+using System.IO;
+using System.Xml.Serialization;
+using App.Forms.Services;
+using Xamarin.Forms;
+using QAQC.Service.Core.Models.Form;
+
+namespace App.Module.Forms.Common.Tools
+{
+    public static class StorageManager
+    {
+        /// <summary>
+        /// One lock serves Save and Load for every file, so a load here never reads a file this
+        /// class is still writing.
+        /// </summary>
+        static readonly object locker = new object();
+
+        public static void Save<T>(string filePath, T value)
+        {
+            var xmlSerializer = new XmlSerializer(typeof(T));
+
+            lock(locker)
+            {
+                // Deleting first matters because OpenOrCreate does not truncate. Without it, a
+                // shorter document would leave the old file's tail behind.
+                if (File.Exists(filePath))
+                {
+                    File.Delete(filePath);
+                }
+
+                // Serialisation errors are swallowed. The caller is not told, and the file may be
+                // missing or partly written.
+                try
+                {
+                    using (var stream = File.Open(filePath, FileMode.OpenOrCreate, FileAccess.ReadWrite))
+                    {
+                        xmlSerializer.Serialize(stream, value);
+                    }
+                }
+                catch
+                {
+                }
+            }
+        }
+
+        /// <summary>
+        /// Returns default(T) when the file is missing or cannot be deserialised.
+        /// </summary>
+        public static T Load<T>(string filePath)
+        {
+            T item = default(T);
+            var xmlSerializer = new XmlSerializer(typeof(T));
+
+            lock (locker)
+            { 
+                try
+                {
+                    if (File.Exists(filePath))
+                    {
+                        using (Stream stream = File.OpenRead(filePath))
+                        {
+                            item = (T)xmlSerializer.Deserialize(stream);
+                        }
+                    }
+                }
+                catch 
+                {
+                }
+            }
+
+            return item;
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using App.Module.Base.Models;
+using App.Module.Base.Services;
+using App.Module.Base.UI.Constants;
+using App.Module.Base.UI.Models;
+using App.Module.Support.Models;
+using Newtonsoft.Json;
+
+namespace App.Module.Support.Services
+{
+    class SupportService : BaseService
+    {
+        readonly string _serverUrl = "https://support-service.example/";
+        
+        public bool Send(SupportRequest request)
+        {
+            var jsonRequest = JsonConvert.SerializeObject(request);
+            var json = Post(_serverUrl, "api/support/send", jsonRequest);
+            // Success means only that Post returned non-null; the response body is never
+            // inspected.
+            return json != null;
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using Android.Runtime;
+using Java.Lang;
+using Java.Lang.Annotation;
+using System;
+namespace IO.Intercom.Retrofit2.Http
+{
+	/// <summary>
+	/// Binds the HEAD annotation.
+	/// </summary>
+	[global::Android.Runtime.Register("io/intercom/retrofit2/http/HEAD", "", "IO.Intercom.Retrofit2.Http.IHEADInvoker")]
+	public interface IHEAD : global::Android.Runtime.IJavaObject, global::Java.Lang.Annotation.IAnnotation
+	{
+		/// <summary>
+		/// String element of the annotation.
+		/// </summary>
+		[global::Android.Runtime.Register("value", "()Ljava/lang/String;", "GetValueHandler:IO.Intercom.Retrofit2.Http.IHEADInvoker, IntercomBinding_Droid")]
+		string Value();
+	}
+}

@@ -1,0 +1,19 @@
+using Android.Runtime;
+using Java.Lang;
+using Java.Lang.Annotation;
+using System;
+namespace IO.Intercom.Retrofit2.Http
+{
+	/// <summary>
+	/// Binds the PATCH annotation.
+	/// </summary>
+	[global::Android.Runtime.Register("io/intercom/retrofit2/http/PATCH", "", "IO.Intercom.Retrofit2.Http.IPATCHInvoker")]
+	public interface IPATCH : global::Android.Runtime.IJavaObject, global::Java.Lang.Annotation.IAnnotation
+	{
+		/// <summary>
+		/// String element of the annotation.
+		/// </summary>
+		[global::Android.Runtime.Register("value", "()Ljava/lang/String;", "GetValueHandler:IO.Intercom.Retrofit2.Http.IPATCHInvoker, IntercomBinding_Droid")]
+		string Value();
+	}
+}
