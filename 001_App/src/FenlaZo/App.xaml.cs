@@ -4,7 +4,6 @@ using App.Module.Forms;
 using Microsoft.AppCenter;
 using Microsoft.AppCenter.Analytics;
 using Microsoft.AppCenter.Crashes;
-using QAQC.Service.Api;
 using QAQC.Service.Core.Models.Auth.Api;
 using QAQC.Service.Core.Services;
 using Xamarin.Forms;

@@ -2,8 +2,7 @@ using System;
 using System.IO;
 using Xamarin.Forms;
 	
-using Acr.UserDialogs;
-using App.Tools;
+using App.Module.Forms.Common.Tools;
 using QAQC.Service.Core.Services;
 using System.Threading.Tasks;
 
@@ -37,9 +36,8 @@ namespace App.Forms.Services
         {
             var path = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
             var filepath = Path.Combine(path, "stat.xml");
-            var storage = new FileStorage();
             // If deserialisation returns null, fresh stats start with CreationDate set to now.
-            var stat = storage.DeSerializeObject<AppRateStat>(filepath);
+            var stat = StorageManager.Load<AppRateStat>(filepath);
             if (stat == null)
             {
                 stat = new AppRateStat();
@@ -51,8 +49,7 @@ namespace App.Forms.Services
         {
             var path = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
             var filepath = Path.Combine(path, "stat.xml");
-            var storage = new FileStorage();
-            storage.SerializeObject(Stat, filepath);
+            StorageManager.Save(filepath, Stat);
         }
 
         /// <summary>

@@ -1,5 +1,3 @@
-using Android.Provider;
-
 namespace App.Module.Base.Tools
 {
     /// <summary>

@@ -1,6 +1,6 @@
 using System;
 using System.IO;
-using App.Tools;
+using App.Module.Forms.Common.Tools;
 
 namespace App.Module.Base.Tools
 {
@@ -35,18 +35,16 @@ public class DeviceInfoStorage
             // Save builds the same path; changing it here alone would lose the saved Id and count
             // every start as a first visit.
             string fullXmLpath = Path.Combine(specialFolder, "deviceinfo.xml");
-            var storage = new FileStorage();
 
-            return storage.DeSerializeObject<DeviceInfo>(fullXmLpath);
+            return StorageManager.Load<DeviceInfo>(fullXmLpath);
         }
 
         private void Save(DeviceInfo info)
         {
             string specialFolder = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
             string fullXmLpath = Path.Combine(specialFolder, "deviceinfo.xml");
-            var storage = new FileStorage();
 
-            storage.SerializeObject(info, fullXmLpath);
+            StorageManager.Save(fullXmLpath, info);
         }
 
         public static DeviceInfoStorage Instance

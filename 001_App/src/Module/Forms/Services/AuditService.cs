@@ -126,7 +126,7 @@ namespace App.Module.Forms.Services
                 Directory.CreateDirectory(auditDir);
             }
             var auditFilePath = Path.Combine(auditDir, "form.xml");
-            var xml = FenlaZo.Forms.Tools.XmlExtension.Serialize(formModel);
+            var xml = Common.Tools.XmlExtensions.Serialize(formModel);
             // Overwrites any earlier form.xml, so the file always holds the latest save.
             File.WriteAllText(auditFilePath, xml, Encoding.UTF8);
 
@@ -185,7 +185,7 @@ namespace App.Module.Forms.Services
                 return null;
             }
             var formString = File.ReadAllText(formFilePath);
-            var formModel = FenlaZo.Forms.Tools.XmlExtension.Deserialize(formString);
+            var formModel = Common.Tools.XmlExtensions.Deserialize(formString);
             return formModel;
         }
     }

@@ -1,11 +1,6 @@
 using App.Module.Base.Tools;
 using App.Forms;
-using App.Forms.Models;
-using App.Forms.Pages.Utilities;
-using App.Module.Forms.Models;
-using App.Module.Forms.Models.Settings;
 using App.Module.Forms.Services;
-using QAQC.Service.Core.Services.Form;
 using Xamarin.Forms;
 using Newtonsoft.Json;
 using QAQC.Service.Core.Models.Form;

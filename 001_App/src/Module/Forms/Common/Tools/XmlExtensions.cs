@@ -23,6 +23,16 @@ namespace App.Module.Forms.Common.Tools
             }
         }
 
+        public static FormModel Deserialize(string xml)
+        {
+            var serializer = new XmlSerializer(typeof(FormModel));
+
+            using (var reader = new StringReader(xml))
+            {
+                return (FormModel)serializer.Deserialize(reader);
+            }
+        }
+
         /// <summary>
         /// StringWriter reports UTF-16 by default, so the XML declaration would read utf-16. This
         /// makes it read utf-8.

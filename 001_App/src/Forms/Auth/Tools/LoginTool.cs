@@ -1,0 +1,36 @@
+using App.Forms.Auth.Views;
+using App.Module.Base.Services;
+using App.Module.Base.UI.Services;
+using QAQC.Service.Core.Models.Auth.Api;
+using Xamarin.Forms;
+
+namespace App.Forms.Auth.Tools
+{
+    public static class LoginTool
+    {
+        /// <summary>
+        /// Keeps the signed-in user and the credentials, then shows the app's tabs.
+        /// </summary>
+        public static void Login(LoginRequest request, LoginResponse response)
+        {
+            AppState.Instance.CurrentUser = response.User;
+            AppState.Instance.Activated = response.Activated;
+
+            DependencyService.Get<CredentialsService>().SaveCredentials(request.Email, request.Password);
+            AppAnalytics.Login(response.User.Email);
+
+            var tabs = new TabbedPage();
+            Application.Current.MainPage = tabs;
+        }
+
+        /// <summary>
+        /// Forgets the password, keeping the user name for the login page.
+        /// </summary>
+        public static void SignOut()
+        {
+            DependencyService.Get<CredentialsService>().DeletePassword();
+            AppState.Instance.CurrentUser = null;
+            Application.Current.MainPage = new NavigationPage(new LoginStep1Page());
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace App.Module.Base.Services
+{
+    public enum PurchaseType
+    {
+    }
+}

@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+using System.ComponentModel;
+using QAQC.Service.Core.Models.Form.Answer;
+using QAQC.Service.Core.Models.Form.Picture;
+
+namespace QAQC.Service.Core.Models.Form.Question
+{
+    public class QuestionModel : INotifyPropertyChanged
+    {
+        public string Id { get; set; }
+        public string Text { get; set; }
+        public QuestionType Type { get; set; }
+        public string Tag { get; set; }
+        public int Order { get; set; }
+        public int PassCondition { get; set; }
+        public List<AnswerModel> Answers { get; set; }
+        public string Answer { get; set; }
+        public string Notes { get; set; }
+        public List<PictureModel> Pictures { get; set; }
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        public void OnPropertyChanged(string propertyName)
+        {
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+        }
+    }
+}
