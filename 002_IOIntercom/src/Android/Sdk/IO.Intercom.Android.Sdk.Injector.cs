@@ -31,7 +31,7 @@ namespace IO.Intercom.Android.Sdk {
 						// here would drop the subclass's overrides on the Java side.
 						if (((object) this).GetType () != typeof (Injector)) {
 							SetHandle (
-									global::Android.Runtime.JNIEnv.CreateInstance (((object) this).GetType (), "(Landroid/app/Application;Lio/intercom/android/sdk/identity/AppIdentity;Lio/intercom/android/sdk/identity/UserIdentity;)V", new JValue (native_p0), new JValue (native_p1), new JValue (native_p2)),
+									global::Android.Runtime.JNIEnv.StartCreateInstance (((object) this).GetType (), "(Landroid/app/Application;Lio/intercom/android/sdk/identity/AppIdentity;Lio/intercom/android/sdk/identity/UserIdentity;)V", new JValue (native_p0), new JValue (native_p1), new JValue (native_p2)),
 									JniHandleOwnership.TransferLocalRef);
 							global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/app/Application;Lio/intercom/android/sdk/identity/AppIdentity;Lio/intercom/android/sdk/identity/UserIdentity;)V", new JValue (native_p0), new JValue (native_p1), new JValue (native_p2));
 							return;

@@ -39,6 +39,12 @@ namespace IO.Intercom.Android.Sdk.Api
 			get { return typeof (Api); }
 		}
 
+		// The members with arguments call Java through JniArgs, with the same dispatch rule.
+		void Call (ref IntPtr id, string name, string sig, params object[] args)
+		{
+			JniArgs.Call (this, ((object) this).GetType () == ThresholdType, ThresholdClass, ref id, name, sig, args);
+		}
+
 		static Delegate cb_attachmentReply_Ljava_lang_String_IILjava_lang_String_;
 #pragma warning disable 0169
 		/// <summary>
@@ -68,6 +74,11 @@ namespace IO.Intercom.Android.Sdk.Api
 #pragma warning restore 0169
 
 		static IntPtr id_attachmentReply_Ljava_lang_String_IILjava_lang_String_;
+		[global::Android.Runtime.Register ("attachmentReply", "(Ljava/lang/String;IILjava/lang/String;)V", "GetAttachmentReply_Ljava_lang_String_IILjava_lang_String_Handler")]
+		public virtual unsafe void AttachmentReply (string p0, int p1, int p2, string p3)
+		{
+			Call (ref id_attachmentReply_Ljava_lang_String_IILjava_lang_String_, "attachmentReply", "(Ljava/lang/String;IILjava/lang/String;)V", p0, p1, p2, p3);
+		}
 
 		static Delegate cb_getConversation_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -87,6 +98,11 @@ namespace IO.Intercom.Android.Sdk.Api
 #pragma warning restore 0169
 
 		static IntPtr id_getConversation_Ljava_lang_String_;
+		[global::Android.Runtime.Register ("getConversation", "(Ljava/lang/String;)V", "GetGetConversation_Ljava_lang_String_Handler")]
+		public virtual unsafe void GetConversation (string p0)
+		{
+			Call (ref id_getConversation_Ljava_lang_String_, "getConversation", "(Ljava/lang/String;)V", p0);
+		}
 
 		static Delegate cb_getInbox;
 #pragma warning disable 0169
@@ -146,6 +162,11 @@ namespace IO.Intercom.Android.Sdk.Api
 #pragma warning restore 0169
 
 		static IntPtr id_getInboxBefore_J;
+		[global::Android.Runtime.Register ("getInboxBefore", "(J)V", "GetGetInboxBefore_JHandler")]
+		public virtual unsafe void GetInboxBefore (long p0)
+		{
+			Call (ref id_getInboxBefore_J, "getInboxBefore", "(J)V", p0);
+		}
 
 		static Delegate cb_getLink_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -165,6 +186,11 @@ namespace IO.Intercom.Android.Sdk.Api
 #pragma warning restore 0169
 
 		static IntPtr id_getLink_Ljava_lang_String_;
+		[global::Android.Runtime.Register ("getLink", "(Ljava/lang/String;)V", "GetGetLink_Ljava_lang_String_Handler")]
+		public virtual unsafe void GetLink (string p0)
+		{
+			Call (ref id_getLink_Ljava_lang_String_, "getLink", "(Ljava/lang/String;)V", p0);
+		}
 
 		static Delegate cb_getUnreadConversations;
 #pragma warning disable 0169
@@ -219,6 +245,11 @@ namespace IO.Intercom.Android.Sdk.Api
 #pragma warning restore 0169
 
 		static IntPtr id_getVideo_Ljava_lang_String_Lio_intercom_okhttp3_Callback_;
+		[global::Android.Runtime.Register ("getVideo", "(Ljava/lang/String;Lio/intercom/okhttp3/Callback;)V", "GetGetVideo_Ljava_lang_String_Lio_intercom_okhttp3_Callback_Handler")]
+		public virtual unsafe void GetVideo (string p0, global::IO.Intercom.Okhttp3.ICallback p1)
+		{
+			Call (ref id_getVideo_Ljava_lang_String_Lio_intercom_okhttp3_Callback_, "getVideo", "(Ljava/lang/String;Lio/intercom/okhttp3/Callback;)V", p0, p1);
+		}
 
 		static Delegate cb_hitTrackingUrl_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -238,6 +269,11 @@ namespace IO.Intercom.Android.Sdk.Api
 #pragma warning restore 0169
 
 		static IntPtr id_hitTrackingUrl_Ljava_lang_String_;
+		[global::Android.Runtime.Register ("hitTrackingUrl", "(Ljava/lang/String;)V", "GetHitTrackingUrl_Ljava_lang_String_Handler")]
+		public virtual unsafe void HitTrackingUrl (string p0)
+		{
+			Call (ref id_hitTrackingUrl_Ljava_lang_String_, "hitTrackingUrl", "(Ljava/lang/String;)V", p0);
+		}
 
 		static Delegate cb_logEvent_Ljava_lang_String_Ljava_util_Map_;
 #pragma warning disable 0169
@@ -260,6 +296,11 @@ namespace IO.Intercom.Android.Sdk.Api
 #pragma warning restore 0169
 
 		static IntPtr id_logEvent_Ljava_lang_String_Ljava_util_Map_;
+		[global::Android.Runtime.Register ("logEvent", "(Ljava/lang/String;Ljava/util/Map;)V", "GetLogEvent_Ljava_lang_String_Ljava_util_Map_Handler")]
+		public virtual unsafe void LogEvent (string p0, global::System.Collections.Generic.IDictionary<string, object> p1)
+		{
+			Call (ref id_logEvent_Ljava_lang_String_Ljava_util_Map_, "logEvent", "(Ljava/lang/String;Ljava/util/Map;)V", p0, p1);
+		}
 
 		static Delegate cb_markConversationAsDismissed_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -279,6 +320,11 @@ namespace IO.Intercom.Android.Sdk.Api
 #pragma warning restore 0169
 
 		static IntPtr id_markConversationAsDismissed_Ljava_lang_String_;
+		[global::Android.Runtime.Register ("markConversationAsDismissed", "(Ljava/lang/String;)V", "GetMarkConversationAsDismissed_Ljava_lang_String_Handler")]
+		public virtual unsafe void MarkConversationAsDismissed (string p0)
+		{
+			Call (ref id_markConversationAsDismissed_Ljava_lang_String_, "markConversationAsDismissed", "(Ljava/lang/String;)V", p0);
+		}
 
 		static Delegate cb_markConversationAsRead_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -298,6 +344,11 @@ namespace IO.Intercom.Android.Sdk.Api
 #pragma warning restore 0169
 
 		static IntPtr id_markConversationAsRead_Ljava_lang_String_;
+		[global::Android.Runtime.Register ("markConversationAsRead", "(Ljava/lang/String;)V", "GetMarkConversationAsRead_Ljava_lang_String_Handler")]
+		public virtual unsafe void MarkConversationAsRead (string p0)
+		{
+			Call (ref id_markConversationAsRead_Ljava_lang_String_, "markConversationAsRead", "(Ljava/lang/String;)V", p0);
+		}
 
 		static Delegate cb_ping;
 #pragma warning disable 0169
@@ -349,6 +400,11 @@ namespace IO.Intercom.Android.Sdk.Api
 #pragma warning restore 0169
 
 		static IntPtr id_reactToConversation_Ljava_lang_String_I;
+		[global::Android.Runtime.Register ("reactToConversation", "(Ljava/lang/String;I)V", "GetReactToConversation_Ljava_lang_String_IHandler")]
+		public virtual unsafe void ReactToConversation (string p0, int p1)
+		{
+			Call (ref id_reactToConversation_Ljava_lang_String_I, "reactToConversation", "(Ljava/lang/String;I)V", p0, p1);
+		}
 
 		static Delegate cb_reactToLink_Ljava_lang_String_I;
 #pragma warning disable 0169
@@ -368,6 +424,11 @@ namespace IO.Intercom.Android.Sdk.Api
 #pragma warning restore 0169
 
 		static IntPtr id_reactToLink_Ljava_lang_String_I;
+		[global::Android.Runtime.Register ("reactToLink", "(Ljava/lang/String;I)V", "GetReactToLink_Ljava_lang_String_IHandler")]
+		public virtual unsafe void ReactToLink (string p0, int p1)
+		{
+			Call (ref id_reactToLink_Ljava_lang_String_I, "reactToLink", "(Ljava/lang/String;I)V", p0, p1);
+		}
 
 		static Delegate cb_registerIdentifiedUser_Lio_intercom_android_sdk_identity_Registration_;
 #pragma warning disable 0169
@@ -387,6 +448,11 @@ namespace IO.Intercom.Android.Sdk.Api
 #pragma warning restore 0169
 
 		static IntPtr id_registerIdentifiedUser_Lio_intercom_android_sdk_identity_Registration_;
+		[global::Android.Runtime.Register ("registerIdentifiedUser", "(Lio/intercom/android/sdk/identity/Registration;)V", "GetRegisterIdentifiedUser_Lio_intercom_android_sdk_identity_Registration_Handler")]
+		public virtual unsafe void RegisterIdentifiedUser (global::IO.Intercom.Android.Sdk.Identity.Registration p0)
+		{
+			Call (ref id_registerIdentifiedUser_Lio_intercom_android_sdk_identity_Registration_, "registerIdentifiedUser", "(Lio/intercom/android/sdk/identity/Registration;)V", p0);
+		}
 
 		static Delegate cb_registerUnidentifiedUser;
 #pragma warning disable 0169
@@ -438,6 +504,11 @@ namespace IO.Intercom.Android.Sdk.Api
 #pragma warning restore 0169
 
 		static IntPtr id_removeDeviceToken_Ljava_lang_String_;
+		[global::Android.Runtime.Register ("removeDeviceToken", "(Ljava/lang/String;)V", "GetRemoveDeviceToken_Ljava_lang_String_Handler")]
+		public virtual unsafe void RemoveDeviceToken (string p0)
+		{
+			Call (ref id_removeDeviceToken_Ljava_lang_String_, "removeDeviceToken", "(Ljava/lang/String;)V", p0);
+		}
 
 		static Delegate cb_sendMetrics_Ljava_util_List_Lio_intercom_retrofit2_Callback_;
 #pragma warning disable 0169
@@ -460,6 +531,11 @@ namespace IO.Intercom.Android.Sdk.Api
 #pragma warning restore 0169
 
 		static IntPtr id_sendMetrics_Ljava_util_List_Lio_intercom_retrofit2_Callback_;
+		[global::Android.Runtime.Register ("sendMetrics", "(Ljava/util/List;Lio/intercom/retrofit2/Callback;)V", "GetSendMetrics_Ljava_util_List_Lio_intercom_retrofit2_Callback_Handler")]
+		public virtual unsafe void SendMetrics (global::System.Collections.Generic.IList<global::IO.Intercom.Android.Sdk.Metrics.MetricObject> p0, global::IO.Intercom.Retrofit2.ICallback p1)
+		{
+			Call (ref id_sendMetrics_Ljava_util_List_Lio_intercom_retrofit2_Callback_, "sendMetrics", "(Ljava/util/List;Lio/intercom/retrofit2/Callback;)V", p0, p1);
+		}
 
 		static Delegate cb_setDeviceToken_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -479,6 +555,11 @@ namespace IO.Intercom.Android.Sdk.Api
 #pragma warning restore 0169
 
 		static IntPtr id_setDeviceToken_Ljava_lang_String_;
+		[global::Android.Runtime.Register ("setDeviceToken", "(Ljava/lang/String;)V", "GetSetDeviceToken_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetDeviceToken (string p0)
+		{
+			Call (ref id_setDeviceToken_Ljava_lang_String_, "setDeviceToken", "(Ljava/lang/String;)V", p0);
+		}
 
 		static Delegate cb_startNewAttachmentConversation_IILjava_lang_String_;
 #pragma warning disable 0169
@@ -498,6 +579,11 @@ namespace IO.Intercom.Android.Sdk.Api
 #pragma warning restore 0169
 
 		static IntPtr id_startNewAttachmentConversation_IILjava_lang_String_;
+		[global::Android.Runtime.Register ("startNewAttachmentConversation", "(IILjava/lang/String;)V", "GetStartNewAttachmentConversation_IILjava_lang_String_Handler")]
+		public virtual unsafe void StartNewAttachmentConversation (int p0, int p1, string p2)
+		{
+			Call (ref id_startNewAttachmentConversation_IILjava_lang_String_, "startNewAttachmentConversation", "(IILjava/lang/String;)V", p0, p1, p2);
+		}
 
 		static Delegate cb_startNewConversation_Ljava_lang_String_ILjava_lang_String_;
 #pragma warning disable 0169
@@ -518,6 +604,11 @@ namespace IO.Intercom.Android.Sdk.Api
 #pragma warning restore 0169
 
 		static IntPtr id_startNewConversation_Ljava_lang_String_ILjava_lang_String_;
+		[global::Android.Runtime.Register ("startNewConversation", "(Ljava/lang/String;ILjava/lang/String;)V", "GetStartNewConversation_Ljava_lang_String_ILjava_lang_String_Handler")]
+		public virtual unsafe void StartNewConversation (string p0, int p1, string p2)
+		{
+			Call (ref id_startNewConversation_Ljava_lang_String_ILjava_lang_String_, "startNewConversation", "(Ljava/lang/String;ILjava/lang/String;)V", p0, p1, p2);
+		}
 
 		static Delegate cb_textReply_Ljava_lang_String_Ljava_lang_String_ILjava_lang_String_;
 #pragma warning disable 0169
@@ -539,6 +630,11 @@ namespace IO.Intercom.Android.Sdk.Api
 #pragma warning restore 0169
 
 		static IntPtr id_textReply_Ljava_lang_String_Ljava_lang_String_ILjava_lang_String_;
+		[global::Android.Runtime.Register ("textReply", "(Ljava/lang/String;Ljava/lang/String;ILjava/lang/String;)V", "GetTextReply_Ljava_lang_String_Ljava_lang_String_ILjava_lang_String_Handler")]
+		public virtual unsafe void TextReply (string p0, string p1, int p2, string p3)
+		{
+			Call (ref id_textReply_Ljava_lang_String_Ljava_lang_String_ILjava_lang_String_, "textReply", "(Ljava/lang/String;Ljava/lang/String;ILjava/lang/String;)V", p0, p1, p2, p3);
+		}
 
 		static Delegate cb_updateMaxRequests;
 #pragma warning disable 0169
@@ -594,6 +690,11 @@ namespace IO.Intercom.Android.Sdk.Api
 #pragma warning restore 0169
 
 		static IntPtr id_updateUser_Ljava_util_Map_IZ;
+		[global::Android.Runtime.Register ("updateUser", "(Ljava/util/Map;IZ)V", "GetUpdateUser_Ljava_util_Map_IZHandler")]
+		public virtual unsafe void UpdateUser (global::System.Collections.Generic.IDictionary<string, object> p0, int p1, bool p2)
+		{
+			Call (ref id_updateUser_Ljava_util_Map_IZ, "updateUser", "(Ljava/util/Map;IZ)V", p0, p1, p2);
+		}
 
 		static Delegate cb_uploadFile_Lio_intercom_android_sdk_attachments_AttachmentData_ILjava_lang_String_Lio_intercom_android_sdk_blocks_UploadingImageCache_Lio_intercom_android_sdk_conversation_UploadProgressListener_;
 #pragma warning disable 0169
@@ -621,6 +722,11 @@ namespace IO.Intercom.Android.Sdk.Api
 #pragma warning restore 0169
 
 		static IntPtr id_uploadFile_Lio_intercom_android_sdk_attachments_AttachmentData_ILjava_lang_String_Lio_intercom_android_sdk_blocks_UploadingImageCache_Lio_intercom_android_sdk_conversation_UploadProgressListener_;
+		[global::Android.Runtime.Register ("uploadFile", "(Lio/intercom/android/sdk/attachments/AttachmentData;ILjava/lang/String;Lio/intercom/android/sdk/blocks/UploadingImageCache;Lio/intercom/android/sdk/conversation/UploadProgressListener;)V", "GetUploadFile_Lio_intercom_android_sdk_attachments_AttachmentData_ILjava_lang_String_Lio_intercom_android_sdk_blocks_UploadingImageCache_Lio_intercom_android_sdk_conversation_UploadProgressListener_Handler")]
+		public virtual unsafe void UploadFile (global::IO.Intercom.Android.Sdk.Attachments.AttachmentData p0, int p1, string p2, global::IO.Intercom.Android.Sdk.Blocks.UploadingImageCache p3, global::IO.Intercom.Android.Sdk.Conversation.IUploadProgressListener p4)
+		{
+			Call (ref id_uploadFile_Lio_intercom_android_sdk_attachments_AttachmentData_ILjava_lang_String_Lio_intercom_android_sdk_blocks_UploadingImageCache_Lio_intercom_android_sdk_conversation_UploadProgressListener_, "uploadFile", "(Lio/intercom/android/sdk/attachments/AttachmentData;ILjava/lang/String;Lio/intercom/android/sdk/blocks/UploadingImageCache;Lio/intercom/android/sdk/conversation/UploadProgressListener;)V", p0, p1, p2, p3, p4);
+		}
 
 		[global::Android.Runtime.Register ("io/intercom/android/sdk/api/Api$Provider", DoNotGenerateAcw=true)]
 		internal class IProviderInvoker : global::Java.Lang.Object, global::IO.Intercom.Android.Sdk.Api.Api.IProvider

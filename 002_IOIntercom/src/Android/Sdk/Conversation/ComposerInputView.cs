@@ -13,6 +13,11 @@ namespace IO.Intercom.Android.Sdk.Conversation
         internal static IntPtr java_class_handle;
 
         static IntPtr id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_;
+        [Register(".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;)V", "")]
+        public unsafe ComposerInputView(global::Android.Content.Context p0, global::Android.Util.IAttributeSet p1) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        {
+            JniArgs.Create(this, typeof(ComposerInputView), class_ref, ref id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, "(Landroid/content/Context;Landroid/util/AttributeSet;)V", h => SetHandle(h, JniHandleOwnership.TransferLocalRef), p0, p1);
+        }
 
         /// <summary>
         /// Wraps an existing Java object. The transfer argument decides whether this wrapper takes
@@ -41,6 +46,12 @@ namespace IO.Intercom.Android.Sdk.Conversation
         protected override global::System.Type ThresholdType
         {
             get { return typeof(ComposerInputView); }
+        }
+
+        // The members with arguments call Java through JniArgs, with the same dispatch rule.
+        void Call(ref IntPtr id, string name, string sig, params object[] args)
+        {
+            JniArgs.Call(this, GetType() == ThresholdType, ThresholdClass, ref id, name, sig, args);
         }
 
         static Delegate cb_getTrimmedText;
@@ -224,6 +235,11 @@ namespace IO.Intercom.Android.Sdk.Conversation
 #pragma warning restore 0169
 
         static IntPtr id_onClick_Landroid_view_View_;
+        [Register("onClick", "(Landroid/view/View;)V", "GetOnClick_Landroid_view_View_Handler")]
+        public virtual unsafe void OnClick(global::Android.Views.View p0)
+        {
+            Call(ref id_onClick_Landroid_view_View_, "onClick", "(Landroid/view/View;)V", p0);
+        }
 
         static Delegate cb_prePopulateComposer_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -245,6 +261,11 @@ namespace IO.Intercom.Android.Sdk.Conversation
 #pragma warning restore 0169
 
         static IntPtr id_prePopulateComposer_Ljava_lang_String_;
+        [Register("prePopulateComposer", "(Ljava/lang/String;)V", "GetPrePopulateComposer_Ljava_lang_String_Handler")]
+        public virtual unsafe void PrePopulateComposer(string p0)
+        {
+            Call(ref id_prePopulateComposer_Ljava_lang_String_, "prePopulateComposer", "(Ljava/lang/String;)V", p0);
+        }
 
         static Delegate cb_requestInputFocus;
 #pragma warning disable 0169
@@ -299,6 +320,11 @@ namespace IO.Intercom.Android.Sdk.Conversation
 #pragma warning restore 0169
 
         static IntPtr id_setConversationId_Ljava_lang_String_;
+        [Register("setConversationId", "(Ljava/lang/String;)V", "GetSetConversationId_Ljava_lang_String_Handler")]
+        public virtual unsafe void SetConversationId(string p0)
+        {
+            Call(ref id_setConversationId_Ljava_lang_String_, "setConversationId", "(Ljava/lang/String;)V", p0);
+        }
 
         static Delegate cb_setHint_I;
 #pragma warning disable 0169
@@ -317,6 +343,11 @@ namespace IO.Intercom.Android.Sdk.Conversation
 #pragma warning restore 0169
 
         static IntPtr id_setHint_I;
+        [Register("setHint", "(I)V", "GetSetHint_IHandler")]
+        public virtual unsafe void SetHint(int p0)
+        {
+            Call(ref id_setHint_I, "setHint", "(I)V", p0);
+        }
 
         static Delegate cb_setListener_Lio_intercom_android_sdk_conversation_ComposerInputView_Listener_;
 #pragma warning disable 0169
@@ -338,6 +369,11 @@ namespace IO.Intercom.Android.Sdk.Conversation
 #pragma warning restore 0169
 
         static IntPtr id_setListener_Lio_intercom_android_sdk_conversation_ComposerInputView_Listener_;
+        [Register("setListener", "(Lio/intercom/android/sdk/conversation/ComposerInputView$Listener;)V", "GetSetListener_Lio_intercom_android_sdk_conversation_ComposerInputView_Listener_Handler")]
+        public virtual unsafe void SetListener(global::IO.Intercom.Android.Sdk.Conversation.ComposerInputView.IListener p0)
+        {
+            Call(ref id_setListener_Lio_intercom_android_sdk_conversation_ComposerInputView_Listener_, "setListener", "(Lio/intercom/android/sdk/conversation/ComposerInputView$Listener;)V", p0);
+        }
 
         static Delegate cb_updateMaxLines;
 #pragma warning disable 0169

@@ -36,6 +36,11 @@ namespace IO.Intercom.Android.Sdk.Identity {
 		protected AppConfig (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		static IntPtr id_ctor_Landroid_content_Context_;
+		[Register (".ctor", "(Landroid/content/Context;)V", "")]
+		public unsafe AppConfig (global::Android.Content.Context p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			JniArgs.Create (this, typeof (AppConfig), class_ref, ref id_ctor_Landroid_content_Context_, "(Landroid/content/Context;)V", h => SetHandle (h, JniHandleOwnership.TransferLocalRef), p0);
+		}
 
 		static Delegate cb_getBaseColor;
 		/// <summary>

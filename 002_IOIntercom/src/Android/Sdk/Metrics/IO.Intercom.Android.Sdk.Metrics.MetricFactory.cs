@@ -41,6 +41,13 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 			get { return typeof (MetricFactory); }
 		}
 
+		// The events with arguments call Java through JniArgs, with the same dispatch rule, and
+		// wrap the MetricObject Java returns.
+		global::IO.Intercom.Android.Sdk.Metrics.MetricObject Call (ref IntPtr id, string name, string sig, params object[] args)
+		{
+			return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Metrics.MetricObject> (JniArgs.Call (this, ((object) this).GetType () == ThresholdType, ThresholdClass, ref id, name, sig, args), JniHandleOwnership.TransferLocalRef);
+		}
+
 		/// <summary>
 		/// Wraps a Java object that already exists instead of creating one. The transfer value says
 		/// whether this wrapper takes over the given reference or must leave it for the caller to
@@ -49,6 +56,12 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 		protected MetricFactory (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		static IntPtr id_ctor_Lio_intercom_android_sdk_identity_UserIdentity_;
+		[Register (".ctor", "(Lio/intercom/android/sdk/identity/UserIdentity;)V", "")]
+		public unsafe MetricFactory (global::IO.Intercom.Android.Sdk.Identity.UserIdentity p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			JniArgs.Create (this, typeof (MetricFactory), class_ref, ref id_ctor_Lio_intercom_android_sdk_identity_UserIdentity_, "(Lio/intercom/android/sdk/identity/UserIdentity;)V", h => SetHandle (h, JniHandleOwnership.TransferLocalRef), p0);
+		}
+
 		/// <summary>
 		/// The static field keeps the marshaling delegate reachable for the life of the process.
 		/// Native code holds a pointer to it after registration, so it must never be collected.
@@ -92,6 +105,12 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 #pragma warning restore 0169
 
 		static IntPtr id_closedArticle_Ljava_lang_String_Ljava_lang_String_Z;
+		[Register ("closedArticle", "(Ljava/lang/String;Ljava/lang/String;Z)Lio/intercom/android/sdk/metrics/MetricObject;", "GetClosedArticle_Ljava_lang_String_Ljava_lang_String_ZHandler")]
+		public virtual unsafe global::IO.Intercom.Android.Sdk.Metrics.MetricObject ClosedArticle (string p0, string p1, bool p2)
+		{
+			return Call (ref id_closedArticle_Ljava_lang_String_Ljava_lang_String_Z, "closedArticle", "(Ljava/lang/String;Ljava/lang/String;Z)Lio/intercom/android/sdk/metrics/MetricObject;", p0, p1, p2);
+		}
+
 		static Delegate cb_closedInAppFromFull_Ljava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
 		/// <summary>
@@ -122,6 +141,12 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 #pragma warning restore 0169
 
 		static IntPtr id_closedInAppFromFull_Ljava_lang_String_Ljava_lang_String_;
+		[Register ("closedInAppFromFull", "(Ljava/lang/String;Ljava/lang/String;)Lio/intercom/android/sdk/metrics/MetricObject;", "GetClosedInAppFromFull_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe global::IO.Intercom.Android.Sdk.Metrics.MetricObject ClosedInAppFromFull (string p0, string p1)
+		{
+			return Call (ref id_closedInAppFromFull_Ljava_lang_String_Ljava_lang_String_, "closedInAppFromFull", "(Ljava/lang/String;Ljava/lang/String;)Lio/intercom/android/sdk/metrics/MetricObject;", p0, p1);
+		}
+
 		static Delegate cb_closedMessengerBackButton;
 #pragma warning disable 0169
 		/// <summary>
@@ -247,6 +272,12 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 #pragma warning restore 0169
 
 		static IntPtr id_dismissInAppCommentSnippet_Ljava_lang_String_Ljava_lang_String_;
+		[Register ("dismissInAppCommentSnippet", "(Ljava/lang/String;Ljava/lang/String;)Lio/intercom/android/sdk/metrics/MetricObject;", "GetDismissInAppCommentSnippet_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe global::IO.Intercom.Android.Sdk.Metrics.MetricObject DismissInAppCommentSnippet (string p0, string p1)
+		{
+			return Call (ref id_dismissInAppCommentSnippet_Ljava_lang_String_Ljava_lang_String_, "dismissInAppCommentSnippet", "(Ljava/lang/String;Ljava/lang/String;)Lio/intercom/android/sdk/metrics/MetricObject;", p0, p1);
+		}
+
 		/// <summary>
 		/// Handler for dismissInAppMessageSnippet(String, String). Its signature matches the
 		/// comment-snippet variant, but the Java method is different.
@@ -275,6 +306,12 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 #pragma warning restore 0169
 
 		static IntPtr id_dismissInAppMessageSnippet_Ljava_lang_String_Ljava_lang_String_;
+		[Register ("dismissInAppMessageSnippet", "(Ljava/lang/String;Ljava/lang/String;)Lio/intercom/android/sdk/metrics/MetricObject;", "GetDismissInAppMessageSnippet_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe global::IO.Intercom.Android.Sdk.Metrics.MetricObject DismissInAppMessageSnippet (string p0, string p1)
+		{
+			return Call (ref id_dismissInAppMessageSnippet_Ljava_lang_String_Ljava_lang_String_, "dismissInAppMessageSnippet", "(Ljava/lang/String;Ljava/lang/String;)Lio/intercom/android/sdk/metrics/MetricObject;", p0, p1);
+		}
+
 		/// <summary>
 		/// Descriptor suffix Z marks the trailing Java boolean, which arrives already as a C# bool
 		/// and needs no conversion.
@@ -301,6 +338,12 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 #pragma warning restore 0169
 
 		static IntPtr id_dismissedPushNotification_Ljava_lang_String_Z;
+		[Register ("dismissedPushNotification", "(Ljava/lang/String;Z)Lio/intercom/android/sdk/metrics/MetricObject;", "GetDismissedPushNotification_Ljava_lang_String_ZHandler")]
+		public virtual unsafe global::IO.Intercom.Android.Sdk.Metrics.MetricObject DismissedPushNotification (string p0, bool p1)
+		{
+			return Call (ref id_dismissedPushNotification_Ljava_lang_String_Z, "dismissedPushNotification", "(Ljava/lang/String;Z)Lio/intercom/android/sdk/metrics/MetricObject;", p0, p1);
+		}
+
 		/// <summary>
 		/// Handler for newConversationFromComposeButton(), which takes no arguments.
 		/// </summary>
@@ -370,6 +413,12 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 #pragma warning restore 0169
 
 		static IntPtr id_openConversationFromConversationList_Ljava_lang_String_;
+		[Register ("openConversationFromConversationList", "(Ljava/lang/String;)Lio/intercom/android/sdk/metrics/MetricObject;", "GetOpenConversationFromConversationList_Ljava_lang_String_Handler")]
+		public virtual unsafe global::IO.Intercom.Android.Sdk.Metrics.MetricObject OpenConversationFromConversationList (string p0)
+		{
+			return Call (ref id_openConversationFromConversationList_Ljava_lang_String_, "openConversationFromConversationList", "(Ljava/lang/String;)Lio/intercom/android/sdk/metrics/MetricObject;", p0);
+		}
+
 		/// <summary>
 		/// Handler for openConversationsListFromConversation(String). Note the plural
 		/// "Conversations" and the reverse direction compared with the previous handler.
@@ -396,6 +445,12 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 #pragma warning restore 0169
 
 		static IntPtr id_openConversationsListFromConversation_Ljava_lang_String_;
+		[Register ("openConversationsListFromConversation", "(Ljava/lang/String;)Lio/intercom/android/sdk/metrics/MetricObject;", "GetOpenConversationsListFromConversation_Ljava_lang_String_Handler")]
+		public virtual unsafe global::IO.Intercom.Android.Sdk.Metrics.MetricObject OpenConversationsListFromConversation (string p0)
+		{
+			return Call (ref id_openConversationsListFromConversation_Ljava_lang_String_, "openConversationsListFromConversation", "(Ljava/lang/String;)Lio/intercom/android/sdk/metrics/MetricObject;", p0);
+		}
+
 		/// <summary>
 		/// Handler for openConversationsListFromNewConversation(), which takes no arguments.
 		/// </summary>
@@ -464,6 +519,12 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 #pragma warning restore 0169
 
 		static IntPtr id_openedConversationFromFull_Ljava_lang_String_Ljava_lang_String_;
+		[Register ("openedConversationFromFull", "(Ljava/lang/String;Ljava/lang/String;)Lio/intercom/android/sdk/metrics/MetricObject;", "GetOpenedConversationFromFull_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe global::IO.Intercom.Android.Sdk.Metrics.MetricObject OpenedConversationFromFull (string p0, string p1)
+		{
+			return Call (ref id_openedConversationFromFull_Ljava_lang_String_Ljava_lang_String_, "openedConversationFromFull", "(Ljava/lang/String;Ljava/lang/String;)Lio/intercom/android/sdk/metrics/MetricObject;", p0, p1);
+		}
+
 		/// <summary>
 		/// Handler for openedConversationFromSnippet(String, String).
 		/// </summary>
@@ -490,6 +551,12 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 #pragma warning restore 0169
 
 		static IntPtr id_openedConversationFromSnippet_Ljava_lang_String_Ljava_lang_String_;
+		[Register ("openedConversationFromSnippet", "(Ljava/lang/String;Ljava/lang/String;)Lio/intercom/android/sdk/metrics/MetricObject;", "GetOpenedConversationFromSnippet_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe global::IO.Intercom.Android.Sdk.Metrics.MetricObject OpenedConversationFromSnippet (string p0, string p1)
+		{
+			return Call (ref id_openedConversationFromSnippet_Ljava_lang_String_Ljava_lang_String_, "openedConversationFromSnippet", "(Ljava/lang/String;Ljava/lang/String;)Lio/intercom/android/sdk/metrics/MetricObject;", p0, p1);
+		}
+
 		/// <summary>
 		/// The second parameter is a Java object of the nested type
 		/// LauncherOpenBehaviour.LauncherType, written with '$' in JNI and shown here with
@@ -524,6 +591,12 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 #pragma warning restore 0169
 
 		static IntPtr id_openedMessengerConversation_Ljava_lang_String_Lio_intercom_android_sdk_overlay_LauncherOpenBehaviour_LauncherType_;
+		[Register ("openedMessengerConversation", "(Ljava/lang/String;Lio/intercom/android/sdk/overlay/LauncherOpenBehaviour$LauncherType;)Lio/intercom/android/sdk/metrics/MetricObject;", "GetOpenedMessengerConversation_Ljava_lang_String_Lio_intercom_android_sdk_overlay_LauncherOpenBehaviour_LauncherType_Handler")]
+		public virtual unsafe global::IO.Intercom.Android.Sdk.Metrics.MetricObject OpenedMessengerConversation (string p0, IO.Intercom.Android.Sdk.Overlay.LauncherOpenBehaviour.LauncherType p1)
+		{
+			return Call (ref id_openedMessengerConversation_Ljava_lang_String_Lio_intercom_android_sdk_overlay_LauncherOpenBehaviour_LauncherType_, "openedMessengerConversation", "(Ljava/lang/String;Lio/intercom/android/sdk/overlay/LauncherOpenBehaviour$LauncherType;)Lio/intercom/android/sdk/metrics/MetricObject;", p0, p1);
+		}
+
 		/// <summary>
 		/// Handler for openedMessengerConversationList(LauncherType).
 		/// </summary>
@@ -550,6 +623,12 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 #pragma warning restore 0169
 
 		static IntPtr id_openedMessengerConversationList_Lio_intercom_android_sdk_overlay_LauncherOpenBehaviour_LauncherType_;
+		[Register ("openedMessengerConversationList", "(Lio/intercom/android/sdk/overlay/LauncherOpenBehaviour$LauncherType;)Lio/intercom/android/sdk/metrics/MetricObject;", "GetOpenedMessengerConversationList_Lio_intercom_android_sdk_overlay_LauncherOpenBehaviour_LauncherType_Handler")]
+		public virtual unsafe global::IO.Intercom.Android.Sdk.Metrics.MetricObject OpenedMessengerConversationList (IO.Intercom.Android.Sdk.Overlay.LauncherOpenBehaviour.LauncherType p0)
+		{
+			return Call (ref id_openedMessengerConversationList_Lio_intercom_android_sdk_overlay_LauncherOpenBehaviour_LauncherType_, "openedMessengerConversationList", "(Lio/intercom/android/sdk/overlay/LauncherOpenBehaviour$LauncherType;)Lio/intercom/android/sdk/metrics/MetricObject;", p0);
+		}
+
 		/// <summary>
 		/// Handler for openedMessengerNewConversation(LauncherType).
 		/// </summary>
@@ -575,6 +654,12 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 #pragma warning restore 0169
 
 		static IntPtr id_openedMessengerNewConversation_Lio_intercom_android_sdk_overlay_LauncherOpenBehaviour_LauncherType_;
+		[Register ("openedMessengerNewConversation", "(Lio/intercom/android/sdk/overlay/LauncherOpenBehaviour$LauncherType;)Lio/intercom/android/sdk/metrics/MetricObject;", "GetOpenedMessengerNewConversation_Lio_intercom_android_sdk_overlay_LauncherOpenBehaviour_LauncherType_Handler")]
+		public virtual unsafe global::IO.Intercom.Android.Sdk.Metrics.MetricObject OpenedMessengerNewConversation (IO.Intercom.Android.Sdk.Overlay.LauncherOpenBehaviour.LauncherType p0)
+		{
+			return Call (ref id_openedMessengerNewConversation_Lio_intercom_android_sdk_overlay_LauncherOpenBehaviour_LauncherType_, "openedMessengerNewConversation", "(Lio/intercom/android/sdk/overlay/LauncherOpenBehaviour$LauncherType;)Lio/intercom/android/sdk/metrics/MetricObject;", p0);
+		}
+
 		/// <summary>
 		/// Handler for openedPushOnlyNotification(String).
 		/// </summary>
@@ -600,6 +685,12 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 #pragma warning restore 0169
 
 		static IntPtr id_openedPushOnlyNotification_Ljava_lang_String_;
+		[Register ("openedPushOnlyNotification", "(Ljava/lang/String;)Lio/intercom/android/sdk/metrics/MetricObject;", "GetOpenedPushOnlyNotification_Ljava_lang_String_Handler")]
+		public virtual unsafe global::IO.Intercom.Android.Sdk.Metrics.MetricObject OpenedPushOnlyNotification (string p0)
+		{
+			return Call (ref id_openedPushOnlyNotification_Ljava_lang_String_, "openedPushOnlyNotification", "(Ljava/lang/String;)Lio/intercom/android/sdk/metrics/MetricObject;", p0);
+		}
+
 		/// <summary>
 		/// Descriptor ZZ followed by three Strings: the two booleans come first, and the Func lists
 		/// them first as well.
@@ -635,6 +726,12 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 #pragma warning restore 0169
 
 		static IntPtr id_receivedMessageFromFullWhenClosed_ZZLjava_lang_String_Ljava_lang_String_Ljava_lang_String_;
+		[Register ("receivedMessageFromFullWhenClosed", "(ZZLjava/lang/String;Ljava/lang/String;Ljava/lang/String;)Lio/intercom/android/sdk/metrics/MetricObject;", "GetReceivedMessageFromFullWhenClosed_ZZLjava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe global::IO.Intercom.Android.Sdk.Metrics.MetricObject ReceivedMessageFromFullWhenClosed (bool p0, bool p1, string p2, string p3, string p4)
+		{
+			return Call (ref id_receivedMessageFromFullWhenClosed_ZZLjava_lang_String_Ljava_lang_String_Ljava_lang_String_, "receivedMessageFromFullWhenClosed", "(ZZLjava/lang/String;Ljava/lang/String;Ljava/lang/String;)Lio/intercom/android/sdk/metrics/MetricObject;", p0, p1, p2, p3, p4);
+		}
+
 		/// <summary>
 		/// Handler for receivedMessageFromSnippetWhenClosed, with the same parameter layout as the
 		/// "FromFull" variant.
@@ -663,6 +760,12 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 #pragma warning restore 0169
 
 		static IntPtr id_receivedMessageFromSnippetWhenClosed_ZZLjava_lang_String_Ljava_lang_String_Ljava_lang_String_;
+		[Register ("receivedMessageFromSnippetWhenClosed", "(ZZLjava/lang/String;Ljava/lang/String;Ljava/lang/String;)Lio/intercom/android/sdk/metrics/MetricObject;", "GetReceivedMessageFromSnippetWhenClosed_ZZLjava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe global::IO.Intercom.Android.Sdk.Metrics.MetricObject ReceivedMessageFromSnippetWhenClosed (bool p0, bool p1, string p2, string p3, string p4)
+		{
+			return Call (ref id_receivedMessageFromSnippetWhenClosed_ZZLjava_lang_String_Ljava_lang_String_Ljava_lang_String_, "receivedMessageFromSnippetWhenClosed", "(ZZLjava/lang/String;Ljava/lang/String;Ljava/lang/String;)Lio/intercom/android/sdk/metrics/MetricObject;", p0, p1, p2, p3, p4);
+		}
+
 		/// <summary>
 		/// Handler for receivedNotificationFromBadgeWhenMessengerClosed(String).
 		/// </summary>
@@ -688,6 +791,12 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 #pragma warning restore 0169
 
 		static IntPtr id_receivedNotificationFromBadgeWhenMessengerClosed_Ljava_lang_String_;
+		[Register ("receivedNotificationFromBadgeWhenMessengerClosed", "(Ljava/lang/String;)Lio/intercom/android/sdk/metrics/MetricObject;", "GetReceivedNotificationFromBadgeWhenMessengerClosed_Ljava_lang_String_Handler")]
+		public virtual unsafe global::IO.Intercom.Android.Sdk.Metrics.MetricObject ReceivedNotificationFromBadgeWhenMessengerClosed (string p0)
+		{
+			return Call (ref id_receivedNotificationFromBadgeWhenMessengerClosed_Ljava_lang_String_, "receivedNotificationFromBadgeWhenMessengerClosed", "(Ljava/lang/String;)Lio/intercom/android/sdk/metrics/MetricObject;", p0);
+		}
+
 		/// <summary>
 		/// Handler for receivedPushNotification(String).
 		/// </summary>
@@ -713,6 +822,12 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 #pragma warning restore 0169
 
 		static IntPtr id_receivedPushNotification_Ljava_lang_String_;
+		[Register ("receivedPushNotification", "(Ljava/lang/String;)Lio/intercom/android/sdk/metrics/MetricObject;", "GetReceivedPushNotification_Ljava_lang_String_Handler")]
+		public virtual unsafe global::IO.Intercom.Android.Sdk.Metrics.MetricObject ReceivedPushNotification (string p0)
+		{
+			return Call (ref id_receivedPushNotification_Ljava_lang_String_, "receivedPushNotification", "(Ljava/lang/String;)Lio/intercom/android/sdk/metrics/MetricObject;", p0);
+		}
+
 		/// <summary>
 		/// Handler for receivedPushOnlyNotification(String), which is distinct from
 		/// receivedPushNotification.
@@ -739,6 +854,12 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 #pragma warning restore 0169
 
 		static IntPtr id_receivedPushOnlyNotification_Ljava_lang_String_;
+		[Register ("receivedPushOnlyNotification", "(Ljava/lang/String;)Lio/intercom/android/sdk/metrics/MetricObject;", "GetReceivedPushOnlyNotification_Ljava_lang_String_Handler")]
+		public virtual unsafe global::IO.Intercom.Android.Sdk.Metrics.MetricObject ReceivedPushOnlyNotification (string p0)
+		{
+			return Call (ref id_receivedPushOnlyNotification_Ljava_lang_String_, "receivedPushOnlyNotification", "(Ljava/lang/String;)Lio/intercom/android/sdk/metrics/MetricObject;", p0);
+		}
+
 		/// <summary>
 		/// Descriptor ZZ followed by two Strings: two booleans and then two string handles.
 		/// </summary>
@@ -765,6 +886,12 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 #pragma warning restore 0169
 
 		static IntPtr id_receivedReply_ZZLjava_lang_String_Ljava_lang_String_;
+		[Register ("receivedReply", "(ZZLjava/lang/String;Ljava/lang/String;)Lio/intercom/android/sdk/metrics/MetricObject;", "GetReceivedReply_ZZLjava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe global::IO.Intercom.Android.Sdk.Metrics.MetricObject ReceivedReply (bool p0, bool p1, string p2, string p3)
+		{
+			return Call (ref id_receivedReply_ZZLjava_lang_String_Ljava_lang_String_, "receivedReply", "(ZZLjava/lang/String;Ljava/lang/String;)Lio/intercom/android/sdk/metrics/MetricObject;", p0, p1, p2, p3);
+		}
+
 		/// <summary>
 		/// Handler for receivedReplyFromSnippetWhenClosed, with the same layout as receivedReply.
 		/// </summary>
@@ -791,6 +918,12 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 #pragma warning restore 0169
 
 		static IntPtr id_receivedReplyFromSnippetWhenClosed_ZZLjava_lang_String_Ljava_lang_String_;
+		[Register ("receivedReplyFromSnippetWhenClosed", "(ZZLjava/lang/String;Ljava/lang/String;)Lio/intercom/android/sdk/metrics/MetricObject;", "GetReceivedReplyFromSnippetWhenClosed_ZZLjava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe global::IO.Intercom.Android.Sdk.Metrics.MetricObject ReceivedReplyFromSnippetWhenClosed (bool p0, bool p1, string p2, string p3)
+		{
+			return Call (ref id_receivedReplyFromSnippetWhenClosed_ZZLjava_lang_String_Ljava_lang_String_, "receivedReplyFromSnippetWhenClosed", "(ZZLjava/lang/String;Ljava/lang/String;)Lio/intercom/android/sdk/metrics/MetricObject;", p0, p1, p2, p3);
+		}
+
 		/// <summary>
 		/// Descriptor Z followed by two Strings: one leading boolean and then two strings.
 		/// </summary>
@@ -817,6 +950,12 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 #pragma warning restore 0169
 
 		static IntPtr id_sentInConversation_ZLjava_lang_String_Ljava_lang_String_;
+		[Register ("sentInConversation", "(ZLjava/lang/String;Ljava/lang/String;)Lio/intercom/android/sdk/metrics/MetricObject;", "GetSentInConversation_ZLjava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe global::IO.Intercom.Android.Sdk.Metrics.MetricObject SentInConversation (bool p0, string p1, string p2)
+		{
+			return Call (ref id_sentInConversation_ZLjava_lang_String_Ljava_lang_String_, "sentInConversation", "(ZLjava/lang/String;Ljava/lang/String;)Lio/intercom/android/sdk/metrics/MetricObject;", p0, p1, p2);
+		}
+
 		/// <summary>
 		/// Handler for sentInNewConversation, with the same layout as sentInConversation.
 		/// </summary>
@@ -843,6 +982,12 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 #pragma warning restore 0169
 
 		static IntPtr id_sentInNewConversation_ZLjava_lang_String_Ljava_lang_String_;
+		[Register ("sentInNewConversation", "(ZLjava/lang/String;Ljava/lang/String;)Lio/intercom/android/sdk/metrics/MetricObject;", "GetSentInNewConversation_ZLjava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe global::IO.Intercom.Android.Sdk.Metrics.MetricObject SentInNewConversation (bool p0, string p1, string p2)
+		{
+			return Call (ref id_sentInNewConversation_ZLjava_lang_String_Ljava_lang_String_, "sentInNewConversation", "(ZLjava/lang/String;Ljava/lang/String;)Lio/intercom/android/sdk/metrics/MetricObject;", p0, p1, p2);
+		}
+
 		static Delegate cb_sentReaction_Ljava_lang_String_Ljava_lang_String_ILio_intercom_android_sdk_conversation_ReactionInputView_ReactionLocation_;
 #pragma warning disable 0169
 		static Delegate GetSentReaction_Ljava_lang_String_Ljava_lang_String_ILio_intercom_android_sdk_conversation_ReactionInputView_ReactionLocation_Handler ()
@@ -872,6 +1017,12 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 #pragma warning restore 0169
 
 		static IntPtr id_sentReaction_Ljava_lang_String_Ljava_lang_String_ILio_intercom_android_sdk_conversation_ReactionInputView_ReactionLocation_;
+		[Register ("sentReaction", "(Ljava/lang/String;Ljava/lang/String;ILio/intercom/android/sdk/conversation/ReactionInputView$ReactionLocation;)Lio/intercom/android/sdk/metrics/MetricObject;", "GetSentReaction_Ljava_lang_String_Ljava_lang_String_ILio_intercom_android_sdk_conversation_ReactionInputView_ReactionLocation_Handler")]
+		public virtual unsafe global::IO.Intercom.Android.Sdk.Metrics.MetricObject SentReaction (string p0, string p1, int p2, IO.Intercom.Android.Sdk.Conversation.ReactionInputView.ReactionLocation p3)
+		{
+			return Call (ref id_sentReaction_Ljava_lang_String_Ljava_lang_String_ILio_intercom_android_sdk_conversation_ReactionInputView_ReactionLocation_, "sentReaction", "(Ljava/lang/String;Ljava/lang/String;ILio/intercom/android/sdk/conversation/ReactionInputView$ReactionLocation;)Lio/intercom/android/sdk/metrics/MetricObject;", p0, p1, p2, p3);
+		}
+
 		/// <summary>
 		/// Handler for startConversation(String).
 		/// </summary>
@@ -897,6 +1048,12 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 #pragma warning restore 0169
 
 		static IntPtr id_startConversation_Ljava_lang_String_;
+		[Register ("startConversation", "(Ljava/lang/String;)Lio/intercom/android/sdk/metrics/MetricObject;", "GetStartConversation_Ljava_lang_String_Handler")]
+		public virtual unsafe global::IO.Intercom.Android.Sdk.Metrics.MetricObject StartConversation (string p0)
+		{
+			return Call (ref id_startConversation_Ljava_lang_String_, "startConversation", "(Ljava/lang/String;)Lio/intercom/android/sdk/metrics/MetricObject;", p0);
+		}
+
 		/// <summary>
 		/// Handler for viewedArticle(String, String).
 		/// </summary>
@@ -923,6 +1080,12 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 #pragma warning restore 0169
 
 		static IntPtr id_viewedArticle_Ljava_lang_String_Ljava_lang_String_;
+		[Register ("viewedArticle", "(Ljava/lang/String;Ljava/lang/String;)Lio/intercom/android/sdk/metrics/MetricObject;", "GetViewedArticle_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe global::IO.Intercom.Android.Sdk.Metrics.MetricObject ViewedArticle (string p0, string p1)
+		{
+			return Call (ref id_viewedArticle_Ljava_lang_String_Ljava_lang_String_, "viewedArticle", "(Ljava/lang/String;Ljava/lang/String;)Lio/intercom/android/sdk/metrics/MetricObject;", p0, p1);
+		}
+
 		/// <summary>
 		/// Handler for viewedInAppFromFull(String, String).
 		/// </summary>
@@ -949,6 +1112,12 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 #pragma warning restore 0169
 
 		static IntPtr id_viewedInAppFromFull_Ljava_lang_String_Ljava_lang_String_;
+		[Register ("viewedInAppFromFull", "(Ljava/lang/String;Ljava/lang/String;)Lio/intercom/android/sdk/metrics/MetricObject;", "GetViewedInAppFromFull_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe global::IO.Intercom.Android.Sdk.Metrics.MetricObject ViewedInAppFromFull (string p0, string p1)
+		{
+			return Call (ref id_viewedInAppFromFull_Ljava_lang_String_Ljava_lang_String_, "viewedInAppFromFull", "(Ljava/lang/String;Ljava/lang/String;)Lio/intercom/android/sdk/metrics/MetricObject;", p0, p1);
+		}
+
 		/// <summary>
 		/// Handler for viewedInAppFromMessenger, which takes three String arguments.
 		/// </summary>
@@ -976,6 +1145,12 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 #pragma warning restore 0169
 
 		static IntPtr id_viewedInAppFromMessenger_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
+		[Register ("viewedInAppFromMessenger", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Lio/intercom/android/sdk/metrics/MetricObject;", "GetViewedInAppFromMessenger_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe global::IO.Intercom.Android.Sdk.Metrics.MetricObject ViewedInAppFromMessenger (string p0, string p1, string p2)
+		{
+			return Call (ref id_viewedInAppFromMessenger_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_, "viewedInAppFromMessenger", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Lio/intercom/android/sdk/metrics/MetricObject;", p0, p1, p2);
+		}
+
 		/// <summary>
 		/// Handler for viewedInAppFromSnippet(String, String).
 		/// </summary>
@@ -1002,6 +1177,12 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 #pragma warning restore 0169
 
 		static IntPtr id_viewedInAppFromSnippet_Ljava_lang_String_Ljava_lang_String_;
+		[Register ("viewedInAppFromSnippet", "(Ljava/lang/String;Ljava/lang/String;)Lio/intercom/android/sdk/metrics/MetricObject;", "GetViewedInAppFromSnippet_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe global::IO.Intercom.Android.Sdk.Metrics.MetricObject ViewedInAppFromSnippet (string p0, string p1)
+		{
+			return Call (ref id_viewedInAppFromSnippet_Ljava_lang_String_Ljava_lang_String_, "viewedInAppFromSnippet", "(Ljava/lang/String;Ljava/lang/String;)Lio/intercom/android/sdk/metrics/MetricObject;", p0, p1);
+		}
+
 		/// <summary>
 		/// Handler for viewedPushNotification(String).
 		/// </summary>
@@ -1028,5 +1209,11 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 #pragma warning restore 0169
 
 		static IntPtr id_viewedPushNotification_Ljava_lang_String_;
+		[Register ("viewedPushNotification", "(Ljava/lang/String;)Lio/intercom/android/sdk/metrics/MetricObject;", "GetViewedPushNotification_Ljava_lang_String_Handler")]
+		public virtual unsafe global::IO.Intercom.Android.Sdk.Metrics.MetricObject ViewedPushNotification (string p0)
+		{
+			return Call (ref id_viewedPushNotification_Ljava_lang_String_, "viewedPushNotification", "(Ljava/lang/String;)Lio/intercom/android/sdk/metrics/MetricObject;", p0);
+		}
+
 	}
 }

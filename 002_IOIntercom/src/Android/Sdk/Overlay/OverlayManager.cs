@@ -33,6 +33,12 @@ namespace IO.Intercom.Android.Sdk.Overlay {
 			get { return typeof (OverlayManager); }
 		}
 
+		// The event and visibility members call Java through JniArgs, with the same dispatch rule.
+		void Call (ref IntPtr id, string name, string sig, params object[] args)
+		{
+			JniArgs.Call (this, GetType () == ThresholdType, ThresholdClass, ref id, name, sig, args);
+		}
+
 		/// <summary>
 		/// Used when an OverlayManager that already exists in Java is wrapped. transfer tells this
 		/// wrapper whether it takes over the incoming reference.
@@ -120,6 +126,12 @@ namespace IO.Intercom.Android.Sdk.Overlay {
 		}
 #pragma warning restore 0169
 
+		[Register ("configUpdated", "(Lio/intercom/android/sdk/models/events/ConfigUpdateEvent;)V", "GetConfigUpdated_Lio_intercom_android_sdk_models_events_ConfigUpdateEvent_Handler")]
+		public virtual unsafe void ConfigUpdated (global::IO.Intercom.Android.Sdk.Models.Events.ConfigUpdateEvent p0)
+		{
+			Call (ref id_configUpdated_Lio_intercom_android_sdk_models_events_ConfigUpdateEvent_, "configUpdated", "(Lio/intercom/android/sdk/models/events/ConfigUpdateEvent;)V", p0);
+		}
+
 		/// <summary>
 		/// Same pattern, for conversationMarkedAsRead with a ReadEvent argument.
 		/// </summary>
@@ -141,6 +153,12 @@ namespace IO.Intercom.Android.Sdk.Overlay {
 		}
 #pragma warning restore 0169
 
+		[Register ("conversationMarkedAsRead", "(Lio/intercom/android/sdk/models/events/ReadEvent;)V", "GetConversationMarkedAsRead_Lio_intercom_android_sdk_models_events_ReadEvent_Handler")]
+		public virtual unsafe void ConversationMarkedAsRead (global::IO.Intercom.Android.Sdk.Models.Events.ReadEvent p0)
+		{
+			Call (ref id_conversationMarkedAsRead_Lio_intercom_android_sdk_models_events_ReadEvent_, "conversationMarkedAsRead", "(Lio/intercom/android/sdk/models/events/ReadEvent;)V", p0);
+		}
+
 		/// <summary>
 		/// Same pattern, for firstMessage with a FirstMessageEvent argument.
 		/// </summary>
@@ -161,6 +179,12 @@ namespace IO.Intercom.Android.Sdk.Overlay {
 			__this.FirstMessage (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("firstMessage", "(Lio/intercom/android/sdk/models/events/FirstMessageEvent;)V", "GetFirstMessage_Lio_intercom_android_sdk_models_events_FirstMessageEvent_Handler")]
+		public virtual unsafe void FirstMessage (global::IO.Intercom.Android.Sdk.Models.Events.FirstMessageEvent p0)
+		{
+			Call (ref id_firstMessage_Lio_intercom_android_sdk_models_events_FirstMessageEvent_, "firstMessage", "(Lio/intercom/android/sdk/models/events/FirstMessageEvent;)V", p0);
+		}
 
 		static Delegate cb_hardReset;
 		static IntPtr id_hardReset;
@@ -226,6 +250,12 @@ namespace IO.Intercom.Android.Sdk.Overlay {
 		}
 #pragma warning restore 0169
 
+		[Register ("newComment", "(Lio/intercom/android/sdk/models/events/realtime/NewCommentEvent;)V", "GetNewComment_Lio_intercom_android_sdk_models_events_realtime_NewCommentEvent_Handler")]
+		public virtual unsafe void NewComment (global::IO.Intercom.Android.Sdk.Models.Events.Realtime.NewCommentEvent p0)
+		{
+			Call (ref id_newComment_Lio_intercom_android_sdk_models_events_realtime_NewCommentEvent_, "newComment", "(Lio/intercom/android/sdk/models/events/realtime/NewCommentEvent;)V", p0);
+		}
+
 		/// <summary>
 		/// Same pattern, for newConversation with a realtime CreateConversationEvent.
 		/// </summary>
@@ -246,6 +276,12 @@ namespace IO.Intercom.Android.Sdk.Overlay {
 			__this.NewConversation (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("newConversation", "(Lio/intercom/android/sdk/models/events/realtime/CreateConversationEvent;)V", "GetNewConversation_Lio_intercom_android_sdk_models_events_realtime_CreateConversationEvent_Handler")]
+		public virtual unsafe void NewConversation (global::IO.Intercom.Android.Sdk.Models.Events.Realtime.CreateConversationEvent p0)
+		{
+			Call (ref id_newConversation_Lio_intercom_android_sdk_models_events_realtime_CreateConversationEvent_, "newConversation", "(Lio/intercom/android/sdk/models/events/realtime/CreateConversationEvent;)V", p0);
+		}
 
 		/// <summary>
 		/// The visibility argument arrives as a Java object reference. It is wrapped like the event
@@ -269,6 +305,12 @@ namespace IO.Intercom.Android.Sdk.Overlay {
 		}
 #pragma warning restore 0169
 
+		[Register ("setInAppNotificationVisibility", "(Lio/intercom/android/sdk/Intercom$Visibility;)V", "GetSetInAppNotificationVisibility_Lio_intercom_android_sdk_Intercom_Visibility_Handler")]
+		public virtual unsafe void SetInAppNotificationVisibility (global::IO.Intercom.Android.Sdk.Intercom.Visibility p0)
+		{
+			Call (ref id_setInAppNotificationVisibility_Lio_intercom_android_sdk_Intercom_Visibility_, "setInAppNotificationVisibility", "(Lio/intercom/android/sdk/Intercom$Visibility;)V", p0);
+		}
+
 		/// <summary>
 		/// Same pattern, for launcher visibility.
 		/// </summary>
@@ -289,6 +331,12 @@ namespace IO.Intercom.Android.Sdk.Overlay {
 			__this.SetLauncherVisibility (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("setLauncherVisibility", "(Lio/intercom/android/sdk/Intercom$Visibility;)V", "GetSetLauncherVisibility_Lio_intercom_android_sdk_Intercom_Visibility_Handler")]
+		public virtual unsafe void SetLauncherVisibility (global::IO.Intercom.Android.Sdk.Intercom.Visibility p0)
+		{
+			Call (ref id_setLauncherVisibility_Lio_intercom_android_sdk_Intercom_Visibility_, "setLauncherVisibility", "(Lio/intercom/android/sdk/Intercom$Visibility;)V", p0);
+		}
 
 		static Delegate cb_softReset;
 		static IntPtr id_softReset;
@@ -382,6 +430,12 @@ namespace IO.Intercom.Android.Sdk.Overlay {
 			__this.UnreadConversationsReceived (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("unreadConversationsReceived", "(Lio/intercom/android/sdk/models/events/UnreadConversationsEvent;)V", "GetUnreadConversationsReceived_Lio_intercom_android_sdk_models_events_UnreadConversationsEvent_Handler")]
+		public virtual unsafe void UnreadConversationsReceived (global::IO.Intercom.Android.Sdk.Models.Events.UnreadConversationsEvent p0)
+		{
+			Call (ref id_unreadConversationsReceived_Lio_intercom_android_sdk_models_events_UnreadConversationsEvent_, "unreadConversationsReceived", "(Lio/intercom/android/sdk/models/events/UnreadConversationsEvent;)V", p0);
+		}
 
 	}
 }

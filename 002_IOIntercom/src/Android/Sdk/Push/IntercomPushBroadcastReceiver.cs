@@ -85,5 +85,11 @@ namespace IO.Intercom.Android.Sdk.Push {
 		}
 #pragma warning restore 0169
 
+		[Register ("onReceive", "(Landroid/content/Context;Landroid/content/Intent;)V", "GetOnReceive_Landroid_content_Context_Landroid_content_Intent_Handler")]
+		public override unsafe void OnReceive (global::Android.Content.Context p0, global::Android.Content.Intent p1)
+		{
+			JniArgs.Call (this, GetType () == ThresholdType, ThresholdClass, ref id_onReceive_Landroid_content_Context_Landroid_content_Intent_, "onReceive", "(Landroid/content/Context;Landroid/content/Intent;)V", p0, p1);
+		}
+
 	}
 }

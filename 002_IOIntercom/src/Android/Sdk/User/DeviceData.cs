@@ -57,5 +57,29 @@ namespace IO.Intercom.Android.Sdk.User
         protected override IntPtr ThresholdClass => class_ref;
 
         protected override Type ThresholdType => typeof(DeviceData);
+
+        [Register("cacheDeviceToken", "(Landroid/content/Context;Ljava/lang/String;)V", "")]
+        public static void CacheDeviceToken(global::Android.Content.Context p0, string p1)
+        {
+            JniArgs.CallStatic(class_ref, ref id_cacheDeviceToken_Landroid_content_Context_Ljava_lang_String_, "cacheDeviceToken", "(Landroid/content/Context;Ljava/lang/String;)V", p0, p1);
+        }
+
+        [Register("generateDeviceData", "(Landroid/content/Context;)Ljava/util/Map;", "")]
+        public static global::System.Collections.Generic.IDictionary<string, object> GenerateDeviceData(global::Android.Content.Context p0)
+        {
+            return JavaDictionary<string, object>.FromJniHandle((IntPtr)JniArgs.CallStatic(class_ref, ref id_generateDeviceData_Landroid_content_Context_, "generateDeviceData", "(Landroid/content/Context;)Ljava/util/Map;", p0), JniHandleOwnership.TransferLocalRef);
+        }
+
+        [Register("getDeviceToken", "(Landroid/content/Context;)Ljava/lang/String;", "")]
+        public static string GetDeviceToken(global::Android.Content.Context p0)
+        {
+            return JNIEnv.GetString((IntPtr)JniArgs.CallStatic(class_ref, ref id_getDeviceToken_Landroid_content_Context_, "getDeviceToken", "(Landroid/content/Context;)Ljava/lang/String;", p0), JniHandleOwnership.TransferLocalRef);
+        }
+
+        [Register("hasCachedDeviceToken", "(Landroid/content/Context;Ljava/lang/String;)Z", "")]
+        public static bool HasCachedDeviceToken(global::Android.Content.Context p0, string p1)
+        {
+            return (bool)JniArgs.CallStatic(class_ref, ref id_hasCachedDeviceToken_Landroid_content_Context_Ljava_lang_String_, "hasCachedDeviceToken", "(Landroid/content/Context;Ljava/lang/String;)Z", p0, p1);
+        }
     }
 }

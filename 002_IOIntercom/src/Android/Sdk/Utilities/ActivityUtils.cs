@@ -46,5 +46,11 @@ namespace IO.Intercom.Android.Sdk.Utilities
         protected override IntPtr ThresholdClass => class_ref;
 
         protected override Type ThresholdType => typeof(ActivityUtils);
+
+        [Register("isHostActivity", "(Landroid/app/Activity;)Z", "")]
+        public static bool IsHostActivity(global::Android.App.Activity p0)
+        {
+            return (bool)JniArgs.CallStatic(class_ref, ref id_isHostActivity_Landroid_app_Activity_, "isHostActivity", "(Landroid/app/Activity;)Z", p0);
+        }
     }
 }

@@ -44,5 +44,11 @@ namespace IO.Intercom.Android.Sdk.Utilities
         protected override IntPtr ThresholdClass => class_ref;
 
         protected override Type ThresholdType => typeof(AttributeSanitiser);
+
+        [Register("anonymousSanitisation", "(Ljava/util/Map;)V", "")]
+        public static void AnonymousSanitisation(global::System.Collections.Generic.IDictionary<string, object> p0)
+        {
+            JniArgs.CallStatic(class_ref, ref id_anonymousSanitisation_Ljava_util_Map_, "anonymousSanitisation", "(Ljava/util/Map;)V", p0);
+        }
     }
 }

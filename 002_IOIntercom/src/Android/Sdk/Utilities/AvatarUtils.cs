@@ -48,5 +48,17 @@ namespace IO.Intercom.Android.Sdk.Utilities
         protected override IntPtr ThresholdClass => class_ref;
 
         protected override Type ThresholdType => typeof(AvatarUtils);
+
+        [Register("getDefaultDrawable", "(Landroid/content/Context;)Landroid/graphics/drawable/Drawable;", "")]
+        public static global::Android.Graphics.Drawables.Drawable GetDefaultDrawable(global::Android.Content.Context p0)
+        {
+            return Java.Lang.Object.GetObject<global::Android.Graphics.Drawables.Drawable>((IntPtr)JniArgs.CallStatic(class_ref, ref id_getDefaultDrawable_Landroid_content_Context_, "getDefaultDrawable", "(Landroid/content/Context;)Landroid/graphics/drawable/Drawable;", p0), JniHandleOwnership.TransferLocalRef);
+        }
+
+        [Register("getInitialsDrawable", "(Ljava/lang/String;)Landroid/graphics/drawable/Drawable;", "")]
+        public static global::Android.Graphics.Drawables.Drawable GetInitialsDrawable(string p0)
+        {
+            return Java.Lang.Object.GetObject<global::Android.Graphics.Drawables.Drawable>((IntPtr)JniArgs.CallStatic(class_ref, ref id_getInitialsDrawable_Ljava_lang_String_, "getInitialsDrawable", "(Ljava/lang/String;)Landroid/graphics/drawable/Drawable;", p0), JniHandleOwnership.TransferLocalRef);
+        }
     }
 }

@@ -48,5 +48,17 @@ namespace IO.Intercom.Android.Sdk.Utilities
         protected override IntPtr ThresholdClass => class_ref;
 
         protected override Type ThresholdType => typeof(BackgroundUtils);
+
+        [Register("animateBackground", "(IIILandroid/view/View;Landroid/animation/Animator$AnimatorListener;)V", "")]
+        public static void AnimateBackground(int p0, int p1, int p2, global::Android.Views.View p3, global::Android.Animation.Animator.IAnimatorListener p4)
+        {
+            JniArgs.CallStatic(class_ref, ref id_animateBackground_IIILandroid_view_View_Landroid_animation_Animator_AnimatorListener_, "animateBackground", "(IIILandroid/view/View;Landroid/animation/Animator$AnimatorListener;)V", p0, p1, p2, p3, p4);
+        }
+
+        [Register("setBackground", "(Landroid/view/View;Landroid/graphics/drawable/Drawable;)V", "")]
+        public static void SetBackground(global::Android.Views.View p0, global::Android.Graphics.Drawables.Drawable p1)
+        {
+            JniArgs.CallStatic(class_ref, ref id_setBackground_Landroid_view_View_Landroid_graphics_drawable_Drawable_, "setBackground", "(Landroid/view/View;Landroid/graphics/drawable/Drawable;)V", p0, p1);
+        }
     }
 }

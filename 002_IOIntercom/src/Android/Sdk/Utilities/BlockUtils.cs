@@ -53,5 +53,53 @@ namespace IO.Intercom.Android.Sdk.Utilities
         protected override IntPtr ThresholdClass => class_ref;
 
         protected override Type ThresholdType => typeof(BlockUtils);
+
+        [Register("createLayoutParams", "(Landroid/view/View;II)V", "")]
+        public static void CreateLayoutParams(global::Android.Views.View p0, int p1, int p2)
+        {
+            JniArgs.CallStatic(class_ref, ref id_createLayoutParams_Landroid_view_View_II, "createLayoutParams", "(Landroid/view/View;II)V", p0, p1, p2);
+        }
+
+        [Register("getBlockView", "(Landroid/view/ViewGroup;Landroid/widget/LinearLayout;Landroid/content/Context;)Landroid/view/View;", "")]
+        public static global::Android.Views.View GetBlockView(global::Android.Views.ViewGroup p0, global::Android.Widget.LinearLayout p1, global::Android.Content.Context p2)
+        {
+            return Java.Lang.Object.GetObject<global::Android.Views.View>((IntPtr)JniArgs.CallStatic(class_ref, ref id_getBlockView_Landroid_view_ViewGroup_Landroid_widget_LinearLayout_Landroid_content_Context_, "getBlockView", "(Landroid/view/ViewGroup;Landroid/widget/LinearLayout;Landroid/content/Context;)Landroid/view/View;", p0, p1, p2), JniHandleOwnership.TransferLocalRef);
+        }
+
+        [Register("setDefaultMarginBottom", "(Landroid/view/View;)V", "")]
+        public static void SetDefaultMarginBottom(global::Android.Views.View p0)
+        {
+            JniArgs.CallStatic(class_ref, ref id_setDefaultMarginBottom_Landroid_view_View_, "setDefaultMarginBottom", "(Landroid/view/View;)V", p0);
+        }
+
+        [Register("setLargeLineSpacing", "(Landroid/widget/TextView;)V", "")]
+        public static void SetLargeLineSpacing(global::Android.Widget.TextView p0)
+        {
+            JniArgs.CallStatic(class_ref, ref id_setLargeLineSpacing_Landroid_widget_TextView_, "setLargeLineSpacing", "(Landroid/widget/TextView;)V", p0);
+        }
+
+        [Register("setLayoutMarginsAndGravity", "(Landroid/view/View;IZ)V", "")]
+        public static void SetLayoutMarginsAndGravity(global::Android.Views.View p0, int p1, bool p2)
+        {
+            JniArgs.CallStatic(class_ref, ref id_setLayoutMarginsAndGravity_Landroid_view_View_IZ, "setLayoutMarginsAndGravity", "(Landroid/view/View;IZ)V", p0, p1, p2);
+        }
+
+        [Register("setMarginBottom", "(Landroid/view/View;I)V", "")]
+        public static void SetMarginBottom(global::Android.Views.View p0, int p1)
+        {
+            JniArgs.CallStatic(class_ref, ref id_setMarginBottom_Landroid_view_View_I, "setMarginBottom", "(Landroid/view/View;I)V", p0, p1);
+        }
+
+        [Register("setMarginLeft", "(Landroid/view/View;I)V", "")]
+        public static void SetMarginLeft(global::Android.Views.View p0, int p1)
+        {
+            JniArgs.CallStatic(class_ref, ref id_setMarginLeft_Landroid_view_View_I, "setMarginLeft", "(Landroid/view/View;I)V", p0, p1);
+        }
+
+        [Register("setSmallLineSpacing", "(Landroid/widget/TextView;)V", "")]
+        public static void SetSmallLineSpacing(global::Android.Widget.TextView p0)
+        {
+            JniArgs.CallStatic(class_ref, ref id_setSmallLineSpacing_Landroid_widget_TextView_, "setSmallLineSpacing", "(Landroid/widget/TextView;)V", p0);
+        }
     }
 }

@@ -44,5 +44,11 @@ namespace IO.Intercom.Android.Sdk.Utilities
             // If the Java object passed in is null, the state that arrives here is null as well.
             subscriber.OnStateChange(state);
         }
+
+        [Register("onStateChange", "(Ljava/lang/Object;)V", "GetOnStateChange_Ljava_lang_Object_Handler")]
+        public virtual unsafe void OnStateChange(Java.Lang.Object p0)
+        {
+            JniArgs.Call(this, GetType() == ThresholdType, ThresholdClass, ref id_onStateChange_Ljava_lang_Object_, "onStateChange", "(Ljava/lang/Object;)V", p0);
+        }
     }
 }

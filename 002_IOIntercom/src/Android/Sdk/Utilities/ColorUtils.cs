@@ -65,5 +65,17 @@ namespace IO.Intercom.Android.Sdk.Utilities
             // reference from the call and releases it itself.
             return Java.Lang.Object.GetObject<ColorFilter>(filterHandle, JniHandleOwnership.TransferLocalRef);
         }
+
+        [Register("darkenColor", "(I)I", "")]
+        public static int DarkenColor(int p0)
+        {
+            return (int)JniArgs.CallStatic(class_ref, ref id_darkenColor_I, "darkenColor", "(I)I", p0);
+        }
+
+        [Register("lightenColor", "(I)I", "")]
+        public static int LightenColor(int p0)
+        {
+            return (int)JniArgs.CallStatic(class_ref, ref id_lightenColor_I, "lightenColor", "(I)I", p0);
+        }
     }
 }

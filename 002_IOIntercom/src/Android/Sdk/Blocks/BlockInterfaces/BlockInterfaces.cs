@@ -2,14 +2,11 @@ using System;
 using Android.Runtime;
 using IO.Intercom.Android.Sdk.Blocks;
 using IO.Intercom.Android.Sdk.Blocks.Models;
-using IO.Intercom.Android.Sdk.Helpers;
 using Java.Lang;
-using Java.Util;
 
 namespace IO.Intercom.Android.Sdk.Blocks.BlockInterfaces {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='io.intercom.android.sdk.blocks.blockInterfaces']/interface[@name='NotificationChannelsCardBlock']"
 	[global::Android.Runtime.RegisterAttribute("io/intercom/android/sdk/blocks/blockInterfaces/NotificationChannelsCardBlock", DoNotGenerateAcw=true)]
-	[global::System.Diagnostics.DebuggerTypeProxyAttribute (typeof (INotificationChannelsCardBlockInvoker))]
 	public partial interface INotificationChannelsCardBlock : IBlockRenderer {
 		// View addNotificationChannelsCardBlock(IO.Intercom.Android.Sdk.Blocks.Models.NotificationChannelsCard p0, boolean p1, boolean p2, global.Android.Views.ViewGroup p3);
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.intercom.android.sdk.blocks.blockInterfaces']/interface[@name='NotificationChannelsCardBlock']/method[@name='addNotificationChannelsCardBlock' and count(parameter)=4 and parameter[1][@type='io.intercom.android.sdk.blocks.models.NotificationChannelsCard'] and parameter[2][@type='boolean'] and parameter[3][@type='boolean'] and parameter[4][@type='android.view.ViewGroup']]"
@@ -127,6 +124,11 @@ namespace IO.Intercom.Android.Sdk.Blocks.BlockInterfaces {
 			// View is handed back as a fresh local reference.
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
+
+		public unsafe global::Android.Views.View AddNotificationChannelsCardBlock (global::IO.Intercom.Android.Sdk.Blocks.Models.NotificationChannelsCard p0, bool p1, bool p2, global::Android.Views.ViewGroup p3)
+		{
+			return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JniArgs.Call (this, true, class_ref, ref id_addNotificationChannelsCardBlock_Lio_intercom_android_sdk_blocks_models_NotificationChannelsCard_ZZLandroid_view_ViewGroup_, "addNotificationChannelsCardBlock", "(Lio/intercom/android/sdk/blocks/models/NotificationChannelsCard;ZZLandroid/view/ViewGroup;)Landroid/view/View;", p0, p1, p2, p3), JniHandleOwnership.TransferLocalRef);
+		}
 	}
 
 }
@@ -134,7 +136,6 @@ namespace IO.Intercom.Android.Sdk.Blocks.BlockInterfaces {
 namespace IO.Intercom.Android.Sdk.Blocks.BlockInterfaces {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='io.intercom.android.sdk.blocks.blockInterfaces']/interface[@name='ParagraphBlock']"
 	[global::Android.Runtime.RegisterAttribute("io/intercom/android/sdk/blocks/blockInterfaces/ParagraphBlock", DoNotGenerateAcw=true)]
-	[global::System.Diagnostics.DebuggerTypeProxyAttribute (typeof (IParagraphBlockInvoker))]
 	public partial interface IParagraphBlock : IBlockRenderer {
 		// View addParagraph(Android.Text.ISpanned p0, IO.Intercom.Android.Sdk.Blocks.BlockAlignment p1, boolean p2, boolean p3, global.Android.Views.ViewGroup p4);
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.intercom.android.sdk.blocks.blockInterfaces']/interface[@name='ParagraphBlock']/method[@name='addParagraph' and count(parameter)=5 and parameter[1][@type='android.text.Spanned'] and parameter[2][@type='io.intercom.android.sdk.blocks.BlockAlignment'] and parameter[3][@type='boolean'] and parameter[4][@type='boolean'] and parameter[5][@type='android.view.ViewGroup']]"
@@ -234,6 +235,11 @@ namespace IO.Intercom.Android.Sdk.Blocks.BlockInterfaces {
 			// after this method returns.
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
+
+		public unsafe global::Android.Views.View AddParagraph (global::Android.Text.ISpanned p0, global::IO.Intercom.Android.Sdk.Blocks.BlockAlignment p1, bool p2, bool p3, global::Android.Views.ViewGroup p4)
+		{
+			return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JniArgs.Call (this, true, class_ref, ref id_addParagraph_Landroid_text_Spanned_Lio_intercom_android_sdk_blocks_BlockAlignment_ZZLandroid_view_ViewGroup_, "addParagraph", "(Landroid/text/Spanned;Lio/intercom/android/sdk/blocks/BlockAlignment;ZZLandroid/view/ViewGroup;)Landroid/view/View;", p0, p1, p2, p3, p4), JniHandleOwnership.TransferLocalRef);
+		}
 	}
 
 }
@@ -241,7 +247,6 @@ namespace IO.Intercom.Android.Sdk.Blocks.BlockInterfaces {
 namespace IO.Intercom.Android.Sdk.Blocks.BlockInterfaces {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='io.intercom.android.sdk.blocks.blockInterfaces']/interface[@name='LinkBlock']"
 	[global::Android.Runtime.RegisterAttribute("io/intercom/android/sdk/blocks/blockInterfaces/LinkBlock", DoNotGenerateAcw=true)]
-	[global::System.Diagnostics.DebuggerTypeProxyAttribute (typeof (ILinkBlockInvoker))]
 	public partial interface ILinkBlock : IBlockRenderer {
 		// View addLinkBlock(IO.Intercom.Android.Sdk.Blocks.Models.Link p0, boolean p1, boolean p2, global.Android.Views.ViewGroup p3);
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.intercom.android.sdk.blocks.blockInterfaces']/interface[@name='LinkBlock']/method[@name='addLinkBlock' and count(parameter)=4 and parameter[1][@type='io.intercom.android.sdk.blocks.models.Link'] and parameter[2][@type='boolean'] and parameter[3][@type='boolean'] and parameter[4][@type='android.view.ViewGroup']]"
@@ -335,6 +340,11 @@ namespace IO.Intercom.Android.Sdk.Blocks.BlockInterfaces {
 			// The managed View is returned as a new local JNI reference for the Java caller.
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
+
+		public unsafe global::Android.Views.View AddLinkBlock (global::IO.Intercom.Android.Sdk.Blocks.Models.Link p0, bool p1, bool p2, global::Android.Views.ViewGroup p3)
+		{
+			return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JniArgs.Call (this, true, class_ref, ref id_addLinkBlock_Lio_intercom_android_sdk_blocks_models_Link_ZZLandroid_view_ViewGroup_, "addLinkBlock", "(Lio/intercom/android/sdk/blocks/models/Link;ZZLandroid/view/ViewGroup;)Landroid/view/View;", p0, p1, p2, p3), JniHandleOwnership.TransferLocalRef);
+		}
 	}
 
 }
@@ -342,7 +352,6 @@ namespace IO.Intercom.Android.Sdk.Blocks.BlockInterfaces {
 namespace IO.Intercom.Android.Sdk.Blocks.BlockInterfaces {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='io.intercom.android.sdk.blocks.blockInterfaces']/interface[@name='OrderedListBlock']"
 	[global::Android.Runtime.RegisterAttribute("io/intercom/android/sdk/blocks/blockInterfaces/OrderedListBlock", DoNotGenerateAcw=true)]
-	[global::System.Diagnostics.DebuggerTypeProxyAttribute (typeof (IOrderedListBlockInvoker))]
 	public partial interface IOrderedListBlock : IBlockRenderer {
 		// View addOrderedList(java.util.List p0, boolean p1, boolean p2, global.Android.Views.ViewGroup p3);
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.intercom.android.sdk.blocks.blockInterfaces']/interface[@name='OrderedListBlock']/method[@name='addOrderedList' and count(parameter)=4 and parameter[1][@type='java.util.List'] and parameter[2][@type='boolean'] and parameter[3][@type='boolean'] and parameter[4][@type='android.view.ViewGroup']]"
@@ -435,6 +444,11 @@ namespace IO.Intercom.Android.Sdk.Blocks.BlockInterfaces {
 			// The resulting View is handed back to Java as a new local reference.
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
+
+		public unsafe global::Android.Views.View AddOrderedList (global::System.Collections.Generic.IList<string> p0, bool p1, bool p2, global::Android.Views.ViewGroup p3)
+		{
+			return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JniArgs.Call (this, true, class_ref, ref id_addOrderedList_Ljava_util_List_ZZLandroid_view_ViewGroup_, "addOrderedList", "(Ljava/util/List;ZZLandroid/view/ViewGroup;)Landroid/view/View;", p0, p1, p2, p3), JniHandleOwnership.TransferLocalRef);
+		}
 	}
 
 }
@@ -442,7 +456,6 @@ namespace IO.Intercom.Android.Sdk.Blocks.BlockInterfaces {
 namespace IO.Intercom.Android.Sdk.Blocks.BlockInterfaces {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='io.intercom.android.sdk.blocks.blockInterfaces']/interface[@name='LocalAttachmentBlock']"
 	[global::Android.Runtime.RegisterAttribute("io/intercom/android/sdk/blocks/blockInterfaces/LocalAttachmentBlock", DoNotGenerateAcw=true)]
-	[global::System.Diagnostics.DebuggerTypeProxyAttribute (typeof (ILocalAttachmentBlockInvoker))]
 	public partial interface ILocalAttachmentBlock : IBlockRenderer {
 		// View addAttachment(IO.Intercom.Android.Sdk.Blocks.Models.BlockAttachment p0, boolean p1, boolean p2, global.Android.Views.ViewGroup p3);
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.intercom.android.sdk.blocks.blockInterfaces']/interface[@name='LocalAttachmentBlock']/method[@name='addAttachment' and count(parameter)=4 and parameter[1][@type='io.intercom.android.sdk.blocks.models.BlockAttachment'] and parameter[2][@type='boolean'] and parameter[3][@type='boolean'] and parameter[4][@type='android.view.ViewGroup']]"
@@ -534,6 +547,11 @@ namespace IO.Intercom.Android.Sdk.Blocks.BlockInterfaces {
 			// The View is returned to Java as a new local reference.
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
+
+		public unsafe global::Android.Views.View AddAttachment (global::IO.Intercom.Android.Sdk.Blocks.Models.BlockAttachment p0, bool p1, bool p2, global::Android.Views.ViewGroup p3)
+		{
+			return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JniArgs.Call (this, true, class_ref, ref id_addAttachment_Lio_intercom_android_sdk_blocks_models_BlockAttachment_ZZLandroid_view_ViewGroup_, "addAttachment", "(Lio/intercom/android/sdk/blocks/models/BlockAttachment;ZZLandroid/view/ViewGroup;)Landroid/view/View;", p0, p1, p2, p3), JniHandleOwnership.TransferLocalRef);
+		}
 	}
 
 }
@@ -541,7 +559,6 @@ namespace IO.Intercom.Android.Sdk.Blocks.BlockInterfaces {
 namespace IO.Intercom.Android.Sdk.Blocks.BlockInterfaces {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='io.intercom.android.sdk.blocks.blockInterfaces']/interface[@name='LocalImageBlock']"
 	[global::Android.Runtime.RegisterAttribute("io/intercom/android/sdk/blocks/blockInterfaces/LocalImageBlock", DoNotGenerateAcw=true)]
-	[global::System.Diagnostics.DebuggerTypeProxyAttribute (typeof (ILocalImageBlockInvoker))]
 	public partial interface ILocalImageBlock : IBlockRenderer {
 		// View addImage(java.lang.String p0, int p1, int p2, IO.Intercom.Android.Sdk.Blocks.BlockAlignment p3, boolean p4, boolean p5, global.Android.Views.ViewGroup p6);
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.intercom.android.sdk.blocks.blockInterfaces']/interface[@name='LocalImageBlock']/method[@name='addImage' and count(parameter)=7 and parameter[1][@type='java.lang.String'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='io.intercom.android.sdk.blocks.BlockAlignment'] and parameter[5][@type='boolean'] and parameter[6][@type='boolean'] and parameter[7][@type='android.view.ViewGroup']]"
@@ -635,6 +652,11 @@ namespace IO.Intercom.Android.Sdk.Blocks.BlockInterfaces {
 			global::Android.Views.View __ret = __this.AddImage (p0, p1, p2, p3, p4, p5, p6);
 			// The View goes back to Java as a fresh local reference.
 			return JNIEnv.ToLocalJniHandle (__ret);
+		}
+
+		public unsafe global::Android.Views.View AddImage (string p0, int p1, int p2, global::IO.Intercom.Android.Sdk.Blocks.BlockAlignment p3, bool p4, bool p5, global::Android.Views.ViewGroup p6)
+		{
+			return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JniArgs.Call (this, true, class_ref, ref id_addImage_Ljava_lang_String_IILio_intercom_android_sdk_blocks_BlockAlignment_ZZLandroid_view_ViewGroup_, "addImage", "(Ljava/lang/String;IILio/intercom/android/sdk/blocks/BlockAlignment;ZZLandroid/view/ViewGroup;)Landroid/view/View;", p0, p1, p2, p3, p4, p5, p6), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 

@@ -1,0 +1,121 @@
+// Stand-in for Mono.Android (Android and its Java bridge), written from the calls the Intercom
+// binding makes: the Java.* types it derives from or names in its signatures.
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using Android.Runtime;
+
+namespace Java.Lang
+{
+    /// <summary>
+    /// The managed peer of a Java object. Each handle keeps the peer that took it, so GetObject
+    /// hands back the same peer, or makes one (an interface's or abstract class's Invoker) with
+    /// the (IntPtr, JniHandleOwnership) constructor.
+    /// </summary>
+    [Register("java/lang/Object", DoNotGenerateAcw = true)]
+    public class Object : IJavaObject
+    {
+        static readonly Dictionary<IntPtr, Object> peers = new Dictionary<IntPtr, Object>();
+
+        /// <summary>A managed object of a Java type makes its Java object of that type.</summary>
+        public Object()
+        {
+            SetHandle(JNIEnv.StartCreateInstance(GetType(), "()V"), JniHandleOwnership.TransferLocalRef);
+            JNIEnv.FinishCreateInstance(Handle, "()V");
+        }
+
+        public Object(IntPtr handle, JniHandleOwnership transfer)
+        {
+            SetHandle(handle, transfer);
+        }
+
+        public IntPtr Handle { get; private set; }
+
+        protected virtual IntPtr ThresholdClass => JNIEnv.FindClass("java/lang/Object");
+
+        protected virtual Type ThresholdType => typeof(Object);
+
+        protected void SetHandle(IntPtr value, JniHandleOwnership transfer)
+        {
+            Handle = value;
+            if (value != IntPtr.Zero)
+                peers[value] = this;
+        }
+
+        public void Dispose() => Dispose(true);
+
+        protected virtual void Dispose(bool disposing) { }
+
+        public static T GetObject<T>(IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject =>
+            GetObject<T>(handle, transfer);
+
+        public static T GetObject<T>(IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
+        {
+            if (handle == IntPtr.Zero)
+                return null;
+            if (peers.TryGetValue(handle, out var peer) && peer is T known)
+                return known;
+            var type = typeof(T).IsAbstract ? typeof(T).Assembly.GetType(typeof(T).FullName + "Invoker", true) : typeof(T);
+            return (T)Activator.CreateInstance(type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
+                null, new object[] { handle, transfer }, null);
+        }
+    }
+
+    [Register("java/lang/Enum", DoNotGenerateAcw = true)]
+    public abstract class Enum : Object
+    {
+        protected Enum(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("java/lang/Throwable", DoNotGenerateAcw = true)]
+    public class Throwable : Exception
+    {
+    }
+
+    [Register("java/lang/Cloneable")]
+    public interface ICloneable : IJavaObject
+    {
+    }
+}
+
+namespace Java.Lang.Annotation
+{
+    [Register("java/lang/annotation/Annotation")]
+    public interface IAnnotation : IJavaObject
+    {
+    }
+}
+
+namespace Java.Lang.Reflect
+{
+    [Register("java/lang/reflect/Type")]
+    public interface IType : IJavaObject
+    {
+    }
+}
+
+namespace Java.Net
+{
+    [Register("java/net/Socket", DoNotGenerateAcw = true)]
+    public class Socket : Java.Lang.Object
+    {
+        protected Socket(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("java/net/InetAddress", DoNotGenerateAcw = true)]
+    public class InetAddress : Java.Lang.Object
+    {
+        protected InetAddress(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+}
+
+namespace Java.Interop
+{
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method)]
+    public sealed class JavaTypeParametersAttribute : Attribute
+    {
+        public JavaTypeParametersAttribute(string[] typeParameters) { TypeParameters = typeParameters; }
+
+        public string[] TypeParameters { get; }
+    }
+}
