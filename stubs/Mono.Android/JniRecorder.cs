@@ -61,7 +61,10 @@ namespace Android.Runtime
             return id;
         }
 
-        /// <summary>Records the call and returns a fresh object of the return class, or zero.</summary>
+        /// <summary>
+        /// Records the call and returns its result: a fresh object of the return class for an object
+        /// result, zero (read as 0 or false) for any other.
+        /// </summary>
         internal static IntPtr Invoke(IntPtr instance, IntPtr method, JValue[] args)
         {
             var m = methods[method];
