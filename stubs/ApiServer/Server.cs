@@ -3,6 +3,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Text.Json.Serialization;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
 using Microsoft.Extensions.DependencyInjection;
@@ -16,16 +17,22 @@ namespace ApiServer
         public static WebApplication Create(string[] args)
         {
             var builder = WebApplication.CreateBuilder(args);
-            builder.Services.ConfigureHttpJsonOptions(options => options.SerializerOptions.PropertyNamingPolicy = null);
-            var app = builder.Build();
+            builder.Services.ConfigureHttpJsonOptions(options =>
+            {
+                options.SerializerOptions.PropertyNamingPolicy = null;
+                options.SerializerOptions.Converters.Add(new JsonStringEnumConverter());
+            });
             var store = Store.Load(Path.Combine(AppContext.BaseDirectory, "seed.json"));
-            var gate = new object();
+            var outbox = new Outbox(builder.Configuration["Outbox"] ?? "outbox");
+            builder.Services.AddSingleton(store);
+            builder.Services.AddSingleton(outbox);
+            var app = builder.Build();
 
             app.MapGet("/", () => "ApiServer");
 
             app.MapPost("/api/auth/login", (LoginRequest request) =>
             {
-                lock (gate)
+                lock (store)
                 {
                     var user = store.Users.FirstOrDefault(u => string.Equals(u.Email, request.Email?.Trim(), StringComparison.OrdinalIgnoreCase));
                     if (user == null || user.Password != request.Password)
@@ -48,6 +55,7 @@ namespace ApiServer
                 }
             });
 
+            Audits.Map(app, store, outbox);
             return app;
         }
     }

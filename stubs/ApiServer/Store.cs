@@ -1,7 +1,10 @@
 // Part of the replacement back end: the data it keeps in memory, loaded from seed.json at start.
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Text.Json;
+using System.Text.Json.Serialization;
+using QAQC.Service.Core.Models.Form;
 
 namespace ApiServer
 {
@@ -29,11 +32,30 @@ namespace ApiServer
         public string Role { get; set; }
     }
 
+    /// <summary>
+    /// A completed audit as the app uploaded it: its form with the answers, and the files of its
+    /// content/ folder by name.
+    /// </summary>
+    public class Audit
+    {
+        public int Id { get; set; }
+        public int CompanyId { get; set; }
+        public int UserId { get; set; }
+        public int FormMetadataId { get; set; }
+        public string LocationName { get; set; }
+        public DateTime CreationDate { get; set; }
+        public FormModel Form { get; set; }
+        public Dictionary<string, byte[]> Content { get; set; } = new Dictionary<string, byte[]>();
+    }
+
     public class Store
     {
+        public static readonly JsonSerializerOptions Json = new JsonSerializerOptions { Converters = { new JsonStringEnumConverter() } };
+
         public List<Company> Companies { get; set; } = new List<Company>();
         public List<User> Users { get; set; } = new List<User>();
+        public List<Audit> Audits { get; set; } = new List<Audit>();
 
-        public static Store Load(string path) => JsonSerializer.Deserialize<Store>(File.ReadAllText(path));
+        public static Store Load(string path) => JsonSerializer.Deserialize<Store>(File.ReadAllText(path), Json);
     }
 }

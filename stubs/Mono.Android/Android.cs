@@ -6,7 +6,7 @@ using Android.Runtime;
 namespace Android.App
 {
     [Register("android/app/Application", DoNotGenerateAcw = true)]
-    public class Application : Android.Content.Context
+    public partial class Application : Android.Content.Context
     {
         public Application() { }
         protected Application(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
@@ -22,14 +22,14 @@ namespace Android.App
 namespace Android.Content
 {
     [Register("android/content/Context", DoNotGenerateAcw = true)]
-    public abstract class Context : Java.Lang.Object
+    public abstract partial class Context : Java.Lang.Object
     {
         protected Context() { }
         protected Context(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 
     [Register("android/content/Intent", DoNotGenerateAcw = true)]
-    public class Intent : Java.Lang.Object
+    public partial class Intent : Java.Lang.Object
     {
         public Intent() { }
         protected Intent(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }

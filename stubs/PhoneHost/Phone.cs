@@ -7,6 +7,9 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Threading;
+using Android.Content;
+using Rg.Plugins.Popup.Pages;
+using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 
@@ -19,10 +22,11 @@ namespace PhoneHost
         readonly TextWriter _out;
         readonly UiLoop _loop = new UiLoop();
         readonly SynchronizationContext _previousContext = SynchronizationContext.Current;
-        readonly List<Action<string>> _targets = new List<Action<string>>();
+        readonly List<(string verbs, Action<string> act)> _targets = new List<(string, Action<string>)>();
         Page _shown;
         AlertArguments _alert;
         ActionSheetArguments _actionSheet;
+        Intent _activity;
 
         public Phone(TextWriter output)
         {
@@ -42,7 +46,10 @@ namespace PhoneHost
                 if (busy)
                     _out.WriteLine("(busy)");
             });
+            Context.ActivityStarted += ShowActivity;
         }
+
+        void ShowActivity(Intent intent) => _activity = intent;
 
         public Application App { get; private set; }
 
@@ -86,7 +93,11 @@ namespace PhoneHost
                     tabs.CurrentPage = tabs.Children.FirstOrDefault(p => p.Title == rest) ?? throw new PhoneException($"no tab {rest}");
                     break;
                 case "back":
-                    if (App.MainPage.Navigation.ModalStack.Count > 0)
+                    if (_activity != null)
+                        _activity = null;
+                    else if (TopPopup() != null)
+                        PopupNavigation.Instance.PopAsync();
+                    else if (App.MainPage.Navigation.ModalStack.Count > 0)
                         App.MainPage.Navigation.PopModalAsync();
                     else
                         App.MainPage.SendBackButtonPressed();
@@ -104,7 +115,10 @@ namespace PhoneHost
         {
             if (number < 1 || number > _targets.Count)
                 throw new PhoneException($"no control {number} on the screen");
-            _targets[number - 1]($"{verb} {text}");
+            var (verbs, act) = _targets[number - 1];
+            if (!verbs.Split(' ').Contains(verb))
+                throw new PhoneException($"control {number} takes {verbs}");
+            act($"{verb} {text}");
         }
 
         void Answer(string text)
@@ -139,10 +153,17 @@ namespace PhoneHost
                 EnablePages();
                 var page = ShownPage();
                 if (page == _shown || WaitsForUser())
-                    break;
+                {
+                    if (TopPopup() == null || TopPopup().IsPlatformEnabled)
+                        break;
+                    TopPopup().IsPlatformEnabled = true;
+                    TopPopup().SendAppearing();
+                    continue;
+                }
                 _shown?.SendDisappearing();
                 _shown = page;
-                page.SendAppearing();
+                foreach (var container in Containers())
+                    container.SendAppearing();
             }
             var screen = Render();
             _out.Write(screen);
@@ -164,6 +185,11 @@ namespace PhoneHost
         }
 
         Page ShownPage() => Containers().Last();
+
+        /// <summary>
+        /// The open popup on top of the pages, if any.
+        /// </summary>
+        static PopupPage TopPopup() => PopupNavigation.Instance.PopupStack.LastOrDefault();
 
         void EnablePages()
         {
@@ -188,6 +214,23 @@ namespace PhoneHost
                 screen.WriteLine("  answer: " + string.Join(" | ", _actionSheet.Buttons.Append(_actionSheet.Destruction).Append(_actionSheet.Cancel).Where(b => b != null)));
                 return screen.ToString();
             }
+            if (_activity != null)
+            {
+                var target = _activity.Extras.TryGetValue(Intent.ExtraIntent, out var inner) ? (Intent)inner : _activity;
+                screen.WriteLine($"[share] {(_activity.Extras.TryGetValue(Intent.ExtraTitle, out var title) ? title : _activity.Action)}");
+                screen.WriteLine($"  type: {target.Type}");
+                foreach (var extra in target.Extras)
+                    screen.WriteLine($"  {extra.Key.Split('.').Last().ToLowerInvariant()}: {extra.Value}");
+                screen.WriteLine("  answer: back");
+                return screen.ToString();
+            }
+            var popup = TopPopup();
+            if (popup != null)
+            {
+                screen.WriteLine($"[popup] {popup.Title}");
+                RenderView(popup.Content, screen, "  ");
+                return screen.ToString();
+            }
             foreach (var container in Containers())
             {
                 if (container is TabbedPage tabs)
@@ -204,9 +247,9 @@ namespace PhoneHost
             return screen.ToString();
         }
 
-        int Number(Action<string> act)
+        int Number(string verbs, Action<string> act)
         {
-            _targets.Add(act);
+            _targets.Add((verbs, act));
             return _targets.Count;
         }
 
@@ -219,7 +262,7 @@ namespace PhoneHost
                 var tap = view.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault();
                 if (tap != null)
                 {
-                    screen.WriteLine($"{indent}[{Number(_ => tap.SendTapped(view))}] tappable");
+                    screen.WriteLine($"{indent}[{Number("tap", _ => tap.SendTapped(view))}] tappable");
                     indent += "  ";
                 }
             }
@@ -231,32 +274,32 @@ namespace PhoneHost
                         screen.WriteLine(indent + text);
                     return;
                 case Button button:
-                    screen.WriteLine($"{indent}[{Number(_ => ((IButtonController)button).SendClicked())}] ({button.Text})");
+                    screen.WriteLine($"{indent}[{Number("tap", _ => ((IButtonController)button).SendClicked())}] ({button.Text})");
                     return;
                 case ImageButton imageButton:
-                    screen.WriteLine($"{indent}[{Number(_ => imageButton.SendClicked())}] ({imageButton.Source})");
+                    screen.WriteLine($"{indent}[{Number("tap", _ => imageButton.SendClicked())}] ({imageButton.Source})");
                     return;
                 case SearchBar search:
-                    screen.WriteLine($"{indent}[{Number(c => search.Text = Argument(c))}] search: {search.Text ?? "(" + search.Placeholder + ")"}");
+                    screen.WriteLine($"{indent}[{Number("type", c => search.Text = Argument(c))}] search: {search.Text ?? "(" + search.Placeholder + ")"}");
                     return;
                 case Entry entry:
                     var shownText = entry.IsPassword && !string.IsNullOrEmpty(entry.Text) ? new string('*', entry.Text.Length) : entry.Text;
-                    screen.WriteLine($"{indent}[{Number(c => entry.Text = Argument(c))}] entry: {(string.IsNullOrEmpty(shownText) ? "(" + entry.Placeholder + ")" : shownText)}");
+                    screen.WriteLine($"{indent}[{Number("type", c => entry.Text = Argument(c))}] entry: {(string.IsNullOrEmpty(shownText) ? "(" + entry.Placeholder + ")" : shownText)}");
                     return;
                 case Editor editor:
-                    screen.WriteLine($"{indent}[{Number(c => editor.Text = Argument(c))}] editor: {(string.IsNullOrEmpty(editor.Text) ? "(" + editor.Placeholder + ")" : editor.Text)}");
+                    screen.WriteLine($"{indent}[{Number("type", c => editor.Text = Argument(c))}] editor: {(string.IsNullOrEmpty(editor.Text) ? "(" + editor.Placeholder + ")" : editor.Text)}");
                     return;
                 case Picker picker:
-                    screen.WriteLine($"{indent}[{Number(c => picker.SelectedIndex = int.Parse(Argument(c)))}] picker {picker.Title}: {picker.SelectedItem?.ToString() ?? "(none)"} of {string.Join(", ", picker.Items.Select((item, i) => $"{i}={item}"))}");
+                    screen.WriteLine($"{indent}[{Number("pick", c => picker.SelectedIndex = int.Parse(Argument(c)))}] picker {picker.Title}: {picker.SelectedItem?.ToString() ?? "(none)"} of {string.Join(", ", picker.Items.Select((item, i) => $"{i}={item}"))}");
                     return;
                 case DatePicker datePicker:
-                    screen.WriteLine($"{indent}[{Number(c => datePicker.Date = DateTime.ParseExact(Argument(c), "yyyy-MM-dd", CultureInfo.InvariantCulture))}] date: {datePicker.Date:yyyy-MM-dd}");
+                    screen.WriteLine($"{indent}[{Number("date", c => datePicker.Date = DateTime.ParseExact(Argument(c), "yyyy-MM-dd", CultureInfo.InvariantCulture))}] date: {datePicker.Date:yyyy-MM-dd}");
                     return;
                 case TimePicker timePicker:
-                    screen.WriteLine($"{indent}[{Number(c => timePicker.Time = TimeSpan.ParseExact(Argument(c), "hh\\:mm", CultureInfo.InvariantCulture))}] time: {timePicker.Time:hh\\:mm}");
+                    screen.WriteLine($"{indent}[{Number("time", c => timePicker.Time = TimeSpan.ParseExact(Argument(c), "hh\\:mm", CultureInfo.InvariantCulture))}] time: {timePicker.Time:hh\\:mm}");
                     return;
                 case Switch toggle:
-                    screen.WriteLine($"{indent}[{Number(_ => toggle.IsToggled = !toggle.IsToggled)}] switch: {(toggle.IsToggled ? "on" : "off")}");
+                    screen.WriteLine($"{indent}[{Number("tap", _ => toggle.IsToggled = !toggle.IsToggled)}] switch: {(toggle.IsToggled ? "on" : "off")}");
                     return;
                 case WebView web:
                     screen.WriteLine($"{indent}web: {(web.Source as UrlWebViewSource)?.Url ?? (web.Source as HtmlWebViewSource)?.Html}");
@@ -271,7 +314,7 @@ namespace PhoneHost
 
         void RenderList(ListView list, TextWriter screen, string indent)
         {
-            screen.WriteLine($"{indent}[{Number(c => Refresh(list, c))}] list{(list.IsRefreshing ? " (refreshing)" : string.Empty)}");
+            screen.WriteLine($"{indent}[{Number("refresh", _ => Refresh(list))}] list{(list.IsRefreshing ? " (refreshing)" : string.Empty)}");
             var cells = ((ITemplatedItemsView<Cell>)list).TemplatedItems;
             for (var i = 0; i < cells.Count; i++)
             {
@@ -284,14 +327,12 @@ namespace PhoneHost
                     RenderView(viewCell.View, row, string.Empty);
                 var lines = row.ToString().Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries);
                 var actions = cell.ContextActions.Count > 0 ? "  actions: " + string.Join(" | ", cell.ContextActions.Select(a => a.Text)) : string.Empty;
-                screen.WriteLine($"{indent}  [{Number(c => RowCommand(list, index, cell, c))}] row: {string.Join(" / ", lines)}{actions}");
+                screen.WriteLine($"{indent}  [{Number("row action", c => RowCommand(list, index, cell, c))}] row: {string.Join(" / ", lines)}{actions}");
             }
         }
 
-        static void Refresh(ListView list, string command)
+        static void Refresh(ListView list)
         {
-            if (!command.StartsWith("refresh"))
-                throw new PhoneException("a list takes refresh");
             list.IsRefreshing = true;
             list.SendRefreshing();
         }
@@ -315,6 +356,9 @@ namespace PhoneHost
             MessagingCenter.Unsubscribe<Page, AlertArguments>(this, Page.AlertSignalName);
             MessagingCenter.Unsubscribe<Page, ActionSheetArguments>(this, Page.ActionSheetSignalName);
             MessagingCenter.Unsubscribe<Page, bool>(this, Page.BusySetSignalName);
+            Context.ActivityStarted -= ShowActivity;
+            while (TopPopup() != null)
+                PopupNavigation.Instance.PopAsync();
             SynchronizationContext.SetSynchronizationContext(_previousContext);
         }
     }

@@ -1,7 +1,9 @@
 using System;
 using System.IO;
-using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using Microsoft.AspNetCore.Builder;
+using Microsoft.Extensions.DependencyInjection;
 using PhoneHost;
 using Xunit;
 
@@ -10,40 +12,35 @@ using Xunit;
 namespace App.Tests
 {
     /// <summary>
-    /// Starts ApiServer on a free loopback port once and points the app at it.
+    /// Each test gets a phone of its own with an empty home, and a fresh ApiServer with its seed
+    /// data on the loopback port the app is pointed at.
     /// </summary>
-    public class ServerFixture : IDisposable
-    {
-        readonly WebApplication _server;
-
-        public ServerFixture()
-        {
-            _server = ApiServer.Server.Create(new[] { "--urls", "http://127.0.0.1:0" });
-            _server.StartAsync().Wait();
-            Environment.SetEnvironmentVariable("API_URL", _server.Urls.First() + "/");
-        }
-
-        public void Dispose() => _server.StopAsync().Wait();
-    }
-
-    [CollectionDefinition("server")]
-    public class ServerCollection : ICollectionFixture<ServerFixture>
-    {
-    }
-
-    /// <summary>
-    /// Each test gets a phone of its own with an empty Personal folder.
-    /// </summary>
-    [Collection("server")]
     public abstract class PhoneTest : IDisposable
     {
+        static readonly int Port = FreePort();
+
         protected readonly string Home = Directory.CreateTempSubdirectory("phone").FullName;
         protected readonly StringWriter Output = new StringWriter();
+        protected readonly WebApplication Server;
         protected Phone Phone;
 
         protected PhoneTest()
         {
             Environment.SetEnvironmentVariable("HOME", Home);
+            Environment.SetEnvironmentVariable("API_URL", $"http://127.0.0.1:{Port}/");
+            Server = ApiServer.Server.Create(new[] { "--urls", $"http://127.0.0.1:{Port}", "--Outbox", Path.Combine(Home, "outbox") });
+            Server.StartAsync().Wait();
+        }
+
+        protected ApiServer.Store Store => Server.Services.GetRequiredService<ApiServer.Store>();
+
+        static int FreePort()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
         }
 
         protected string Launch()
@@ -65,6 +62,8 @@ namespace App.Tests
         public void Dispose()
         {
             Phone?.Dispose();
+            Server.StopAsync().Wait();
+            Environment.SetEnvironmentVariable("NETWORK_ACCESS", null);
             Directory.Delete(Home, true);
         }
     }

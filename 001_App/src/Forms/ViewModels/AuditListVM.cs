@@ -33,6 +33,7 @@ namespace App.Forms.ViewModels
 
         #region PROPERTIES
         public List<AuditMetadataModel> ItemList { get; set; }
+        public string SearchPattern { get; set; }
         #endregion
 
 
@@ -42,8 +43,8 @@ namespace App.Forms.ViewModels
         #endregion
 
         /// <summary>
-        /// A null parameter becomes an empty filter string; only the UserId filter is sent in the
-        /// request.
+        /// A null parameter becomes an empty filter string; it is sent as the Search filter beside the
+        /// UserId filter.
         /// </summary>
         private async Task OnLoadDataAsync(object param)
         {
@@ -58,6 +59,11 @@ namespace App.Forms.ViewModels
                     {
                         Name = "UserId",
                         Value = identity.UserId.ToString()
+                    },
+                    new QAQC.Service.Core.Models.Common.FilterModel()
+                    {
+                        Name = "Search",
+                        Value = filter
                     }
                 }
             };

@@ -1,10 +1,7 @@
 using App.FenlaZo.Audit.Views;
 using App.Forms;
-using App.Module.Forms.Common.Managers;
 using App.Module.Forms.Tools;
-using QAQC.Core.Models.Audit;
 using QAQC.Service.Core.Models.Audit.Transfer;
-using QAQC.Service.Core.Models.Audit.V2;
 using QAQC.Service.Core.Models.Common.Api;
 using QAQC.Service.Core.Services.Audit;
 using Rg.Plugins.Popup.Extensions;

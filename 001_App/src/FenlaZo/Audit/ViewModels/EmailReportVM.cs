@@ -1,8 +1,6 @@
 using App.FenlaZo.Tools;
 using App.Forms;
-using App.Module.Forms.Common.Managers;
 using App.Module.Forms.Common.Tools;
-using QAQC.Core.Models.Audit.Transfer;
 using QAQC.Service.Core.Models.Audit.Transfer;
 using QAQC.Service.Core.Models.Common.Api;
 using QAQC.Service.Core.Services.Audit;

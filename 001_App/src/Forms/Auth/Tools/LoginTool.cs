@@ -1,6 +1,7 @@
 using App.Forms.Auth.Views;
 using App.Module.Base.Services;
 using App.Module.Base.UI.Services;
+using App.Module.Forms.Views;
 using QAQC.Service.Core.Models.Auth.Api;
 using Xamarin.Forms;
 
@@ -20,7 +21,14 @@ namespace App.Forms.Auth.Tools
             AppAnalytics.Login(response.User.Email);
 
             var tabs = new TabbedPage();
+            tabs.Children.Add(Tab(new AuditListPage(), "Audits"));
             Application.Current.MainPage = tabs;
+        }
+
+        static NavigationPage Tab(Page page, string title)
+        {
+            page.Title = title;
+            return new NavigationPage(page) { Title = title };
         }
 
         /// <summary>

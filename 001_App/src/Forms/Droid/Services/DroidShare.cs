@@ -4,7 +4,6 @@ using Android.Content;
 using Android.Net;
 using App.Forms.Services;
 using System.Threading.Tasks;
-using Android.OS;
 
 namespace App.Forms.Droid.Services
 {

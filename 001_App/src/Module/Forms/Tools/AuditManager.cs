@@ -1,4 +1,3 @@
-using App.FenlaZo.Forms.Tools;
 using App.Forms.Droid.Services;
 using App.Module.Base.Tools;
 using App.Module.Forms.Common.Tools;
@@ -149,7 +148,7 @@ namespace App.Module.Forms.Tools
             var filePath = Path.Combine(DirPath, auditId);
             var fileAnswersPath = Path.Combine(filePath, "form.xml");
             var content = File.ReadAllText(fileAnswersPath);
-            var formModel = XmlExtension.Deserialize(content);
+            var formModel = XmlExtensions.Deserialize(content);
 
             return formModel;
         }
