@@ -9,6 +9,7 @@ using Microsoft.AspNetCore.Http;
 using Microsoft.Extensions.DependencyInjection;
 using QAQC.Service.Core.Models.Auth;
 using QAQC.Service.Core.Models.Auth.Api;
+using QAQC.Service.Core.Models.Identity;
 
 namespace ApiServer
 {
@@ -53,6 +54,12 @@ namespace ApiServer
                         }
                     };
                 }
+            });
+
+            app.MapPost("/api/locations/list", (IdentityRequest identity) =>
+            {
+                lock (store)
+                    return store.Locations.Where(l => l.CompanyId == identity.CompanyId).ToList();
             });
 
             Audits.Map(app, store, outbox);

@@ -5,6 +5,7 @@ using System.IO;
 using System.Text.Json;
 using System.Text.Json.Serialization;
 using QAQC.Service.Core.Models.Form;
+using QAQC.Service.Core.Models.Location;
 
 namespace ApiServer
 {
@@ -55,6 +56,7 @@ namespace ApiServer
         public List<Company> Companies { get; set; } = new List<Company>();
         public List<User> Users { get; set; } = new List<User>();
         public List<Audit> Audits { get; set; } = new List<Audit>();
+        public List<LocationModel> Locations { get; set; } = new List<LocationModel>();
 
         public static Store Load(string path) => JsonSerializer.Deserialize<Store>(File.ReadAllText(path), Json);
     }
