@@ -1,7 +1,10 @@
 // Part of the replacement back end: the audits routes (list with filters, delete, e-mail the
 // report, export to PDF or Excel within the plan's export limit).
 using System;
+using System.IO;
+using System.IO.Compression;
 using System.Linq;
+using App.Module.Forms.Common.Tools;
 using Microsoft.AspNetCore.Builder;
 using QAQC.Service.Core.Models.Audit;
 using QAQC.Service.Core.Models.Audit.Api;
@@ -32,6 +35,39 @@ namespace ApiServer
                     }
                     return audits.Select(a => new AuditMetadataModel { Id = a.Id, FormName = a.Form.Text, LocationName = a.LocationName, CreationDate = a.CreationDate }).ToList();
                 }
+            });
+
+            app.MapPost("/api/audits/import", (ImportAuditRequest request) =>
+            {
+                var audit = new Audit
+                {
+                    CompanyId = request.Identity.CompanyId,
+                    UserId = request.Identity.UserId,
+                    FormMetadataId = request.FormMetadataId,
+                    CreationDate = request.CreationDate
+                };
+                using (var zip = new ZipArchive(new MemoryStream(request.Data ?? Array.Empty<byte>())))
+                {
+                    foreach (var entry in zip.Entries)
+                    {
+                        using var data = new MemoryStream();
+                        using (var stream = entry.Open())
+                            stream.CopyTo(data);
+                        if (entry.FullName == "form.xml")
+                            audit.Form = XmlExtensions.Deserialize(new StreamReader(new MemoryStream(data.ToArray())).ReadToEnd());
+                        else if (entry.FullName.StartsWith("content/"))
+                            audit.Content[entry.Name] = data.ToArray();
+                    }
+                }
+                if (audit.Form == null)
+                    return new ImportResponse { Success = false, Message = "The upload holds no form.xml." };
+                lock (store)
+                {
+                    audit.Id = Store.NextId(store.Audits, a => a.Id);
+                    audit.LocationName = store.Locations.FirstOrDefault(l => l.Id == request.LocationId && l.CompanyId == audit.CompanyId)?.Name;
+                    store.Audits.Add(audit);
+                }
+                return new ImportResponse { Success = true, AuditId = audit.Id };
             });
 
             app.MapPost("/api/audits/delete", (IdentityItemRequest request) =>

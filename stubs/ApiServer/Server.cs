@@ -63,6 +63,8 @@ namespace ApiServer
             });
 
             Audits.Map(app, store, outbox);
+            Forms.Map(app, store);
+            Editor.Map(app, store);
             return app;
         }
     }

@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Text.Json;
 using System.Text.Json.Serialization;
 using QAQC.Service.Core.Models.Form;
@@ -49,6 +50,18 @@ namespace ApiServer
         public Dictionary<string, byte[]> Content { get; set; } = new Dictionary<string, byte[]>();
     }
 
+    /// <summary>
+    /// A form template: the company's (CompanyId) or the library's (CompanyId 0).
+    /// </summary>
+    public class Template
+    {
+        public int Id { get; set; }
+        public int CompanyId { get; set; }
+        public string Name { get; set; }
+        public bool AutoSave { get; set; }
+        public FormModel Form { get; set; }
+    }
+
     public class Store
     {
         public static readonly JsonSerializerOptions Json = new JsonSerializerOptions { Converters = { new JsonStringEnumConverter() } };
@@ -57,7 +70,13 @@ namespace ApiServer
         public List<User> Users { get; set; } = new List<User>();
         public List<Audit> Audits { get; set; } = new List<Audit>();
         public List<LocationModel> Locations { get; set; } = new List<LocationModel>();
+        public List<Template> Templates { get; set; } = new List<Template>();
+        public List<Template> Library { get; set; } = new List<Template>();
 
         public static Store Load(string path) => JsonSerializer.Deserialize<Store>(File.ReadAllText(path), Json);
+
+        public static int NextId<T>(List<T> items, Func<T, int> id) => items.Count == 0 ? 1 : items.Max(id) + 1;
+
+        public static FormModel Copy(FormModel form) => JsonSerializer.Deserialize<FormModel>(JsonSerializer.Serialize(form, Json), Json);
     }
 }

@@ -10,6 +10,8 @@ using System.Threading;
 using Android.Content;
 using Rg.Plugins.Popup.Pages;
 using Rg.Plugins.Popup.Services;
+using SegmentedControl.FormsPlugin.Abstractions;
+using SignaturePad.Forms;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 
@@ -81,6 +83,8 @@ namespace PhoneHost
                 case "row":
                 case "action":
                 case "refresh":
+                case "segment":
+                case "draw":
                     var args = rest.Split(' ', 2);
                     Target(parts[0], int.Parse(args[0]), args.Length > 1 ? args[1] : string.Empty);
                     break;
@@ -262,9 +266,11 @@ namespace PhoneHost
                 var tap = view.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault();
                 if (tap != null)
                 {
-                    screen.WriteLine($"{indent}[{Number("tap", _ => tap.SendTapped(view))}] tappable");
+                    screen.WriteLine($"{indent}[{Number("tap", _ => tap.SendTapped(view))}] tappable" + (view is Image picture ? $" image: {Describe(picture.Source)}" : string.Empty));
                     indent += "  ";
                 }
+                if (view is Layout && Notable(view.BackgroundColor))
+                    screen.WriteLine($"{indent}(background {view.BackgroundColor.ToHex()})");
             }
             switch (element)
             {
@@ -274,7 +280,13 @@ namespace PhoneHost
                         screen.WriteLine(indent + text);
                     return;
                 case Button button:
-                    screen.WriteLine($"{indent}[{Number("tap", _ => ((IButtonController)button).SendClicked())}] ({button.Text})");
+                    screen.WriteLine($"{indent}[{Number("tap", _ => ((IButtonController)button).SendClicked())}] ({button.Text})" + (Notable(button.TextColor) && button.TextColor != Color.Black ? $" {button.TextColor.ToHex()}" : string.Empty));
+                    return;
+                case SegmentedControl.FormsPlugin.Abstractions.SegmentedControl segments:
+                    screen.WriteLine($"{indent}[{Number("segment", c => segments.SelectedSegment = int.Parse(Argument(c)))}] segments: {string.Join(" | ", segments.Children.Select((o, i) => i == segments.SelectedSegment ? $"*{o.Text}*" : o.Text))}");
+                    return;
+                case SignaturePadView pad:
+                    screen.WriteLine($"{indent}[{Number("draw", c => pad.Strokes.Add(Argument(c).Split(' ', StringSplitOptions.RemoveEmptyEntries).Select(Point).ToArray()))}] signature pad: {(pad.IsBlank ? "blank" : pad.Strokes.Count + " strokes")}");
                     return;
                 case ImageButton imageButton:
                     screen.WriteLine($"{indent}[{Number("tap", _ => imageButton.SendClicked())}] ({imageButton.Source})");
@@ -315,20 +327,40 @@ namespace PhoneHost
         void RenderList(ListView list, TextWriter screen, string indent)
         {
             screen.WriteLine($"{indent}[{Number("refresh", _ => Refresh(list))}] list{(list.IsRefreshing ? " (refreshing)" : string.Empty)}");
-            var cells = ((ITemplatedItemsView<Cell>)list).TemplatedItems;
+            var items = ((ITemplatedItemsView<Cell>)list).TemplatedItems;
+            if (!list.IsGroupingEnabled)
+            {
+                RenderRows(list, items, -1, screen, indent);
+                return;
+            }
+            for (var g = 0; g < items.Count; g++)
+            {
+                var group = items.GetGroup(g);
+                screen.WriteLine($"{indent}  -- {string.Join(" / ", RenderCell(group.HeaderContent))}");
+                RenderRows(list, group, g, screen, indent);
+            }
+        }
+
+        void RenderRows(ListView list, IReadOnlyList<Cell> cells, int group, TextWriter screen, string indent)
+        {
             for (var i = 0; i < cells.Count; i++)
             {
                 var index = i;
                 var cell = cells[i];
-                var row = new StringWriter();
-                if (cell is TextCell textCell)
-                    row.WriteLine(textCell.Text + (string.IsNullOrEmpty(textCell.Detail) ? string.Empty : " / " + textCell.Detail));
-                else if (cell is ViewCell viewCell && viewCell.View != null)
-                    RenderView(viewCell.View, row, string.Empty);
-                var lines = row.ToString().Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries);
+                var number = Number("row action", c => RowCommand(list, group, index, cell, c));
                 var actions = cell.ContextActions.Count > 0 ? "  actions: " + string.Join(" | ", cell.ContextActions.Select(a => a.Text)) : string.Empty;
-                screen.WriteLine($"{indent}  [{Number("row action", c => RowCommand(list, index, cell, c))}] row: {string.Join(" / ", lines)}{actions}");
+                screen.WriteLine($"{indent}  [{number}] row: {string.Join(" / ", RenderCell(cell))}{actions}");
             }
+        }
+
+        string[] RenderCell(Cell cell)
+        {
+            var row = new StringWriter();
+            if (cell is TextCell textCell)
+                row.WriteLine(textCell.Text + (string.IsNullOrEmpty(textCell.Detail) ? string.Empty : " / " + textCell.Detail));
+            else if (cell is ViewCell viewCell && viewCell.View != null)
+                RenderView(viewCell.View, row, string.Empty);
+            return row.ToString().Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries).Select(l => l.Trim()).ToArray();
         }
 
         static void Refresh(ListView list)
@@ -337,7 +369,7 @@ namespace PhoneHost
             list.SendRefreshing();
         }
 
-        static void RowCommand(ListView list, int index, Cell cell, string command)
+        static void RowCommand(ListView list, int group, int index, Cell cell, string command)
         {
             if (command.StartsWith("action "))
             {
@@ -345,11 +377,31 @@ namespace PhoneHost
                 var action = cell.ContextActions.FirstOrDefault(a => a.Text == name) ?? throw new PhoneException($"the row has no action {name}");
                 ((IMenuItemController)action).Activate();
             }
-            else
+            else if (group < 0)
                 list.NotifyRowTapped(index, cell);
+            else
+                list.NotifyRowTapped(group, index, cell);
         }
 
         static string Argument(string command) => command.Split(' ', 2)[1];
+
+        static Point Point(string text)
+        {
+            var xy = text.Split(',');
+            return new Point(double.Parse(xy[0], CultureInfo.InvariantCulture), double.Parse(xy[1], CultureInfo.InvariantCulture));
+        }
+
+        /// <summary>
+        /// A colour worth showing: set, and neither white nor transparent.
+        /// </summary>
+        static bool Notable(Color color) => color != Color.Default && color != Color.White && color.A > 0;
+
+        static string Describe(ImageSource source) => source switch
+        {
+            FileImageSource file => file.File,
+            StreamImageSource => "picture",
+            _ => "none"
+        };
 
         public void Dispose()
         {

@@ -13,6 +13,7 @@ namespace App.Tests
         string OpenAudit(string search)
         {
             SignIn();
+            Phone.Do("tab Audits");
             Phone.Do("type 1 " + search);
             return Phone.Do("row 3");
         }
@@ -20,7 +21,8 @@ namespace App.Tests
         [Fact]
         public void ListShowsTheUsersAuditsNewestFirstAndSearchNarrowsIt()
         {
-            var screen = SignIn();
+            SignIn();
+            var screen = Phone.Do("tab Audits");
 
             Assert.Contains("[3] row: Daily Site Check / Warehouse 3 - ", screen);
             Assert.Contains("[4] row: Daily Site Check / Dock A - ", screen);
@@ -35,6 +37,7 @@ namespace App.Tests
         public void DeleteRemovesTheAuditOnTheServerAndFromTheList()
         {
             SignIn();
+            Phone.Do("tab Audits");
 
             var screen = Phone.Do("action 3 Delete");
 

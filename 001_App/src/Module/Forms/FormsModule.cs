@@ -1,3 +1,6 @@
+using App.Module.Forms.Services;
+using Xamarin.Forms;
+
 namespace App.Module.Forms
 {
     public class FormsModule
@@ -12,6 +15,7 @@ namespace App.Module.Forms
 
         public void Init()
         {
+            DependencyService.Register<DbAuditService>();
         }
     }
 }

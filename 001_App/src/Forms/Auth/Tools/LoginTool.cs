@@ -1,4 +1,5 @@
 using App.Forms.Auth.Views;
+using App.Forms.Views.Forms;
 using App.Module.Base.Services;
 using App.Module.Base.UI.Services;
 using App.Module.Forms.Views;
@@ -21,6 +22,7 @@ namespace App.Forms.Auth.Tools
             AppAnalytics.Login(response.User.Email);
 
             var tabs = new TabbedPage();
+            tabs.Children.Add(Tab(new FormListPage(), "Forms"));
             tabs.Children.Add(Tab(new AuditListPage(), "Audits"));
             Application.Current.MainPage = tabs;
         }

@@ -1,4 +1,4 @@
-using App.Module.Forms.Form.Views.Form;
+using App.Module.Forms.Views.Checklist;
 using App.Module.Forms.Services;
 using App.Module.Forms.Tools;
 using QAQC.Service.Core.Models.Audit.Transfer;
@@ -10,6 +10,7 @@ using System.Windows.Input;
 using Xamarin.Forms;
 using App.Module.Forms.Common.Tools;
 using QAQC.Service.Core.Models.Identity;
+using Rg.Plugins.Popup.Extensions;
 
 namespace App.Forms.ViewModels.Forms
 {
@@ -83,8 +84,8 @@ namespace App.Forms.ViewModels.Forms
             var model = _auditService.Save(this.Form);
             _auditService.AuditComplete(model);
 
-            var page = new FormCompletedPage(model);
-            await this.Navigation.PushAsync(page);
+            var page = new FormCompletedPopup(model);
+            await this.Navigation.PushPopupAsync(page);
         }
 
         private void Init()

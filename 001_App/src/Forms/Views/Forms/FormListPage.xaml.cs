@@ -5,7 +5,6 @@ using SegmentedControl.FormsPlugin.Abstractions;
 	
 using App.Module.Base.Services;
 using App.Module.Forms;
-using App.Module.Base.Views;
 using App.Forms.Services;
 
 namespace App.Forms.Views.Forms

@@ -1,4 +1,3 @@
-using App.Module.Forms.Models;
 using QAQC.Service.Core.Models.FormMetadata;
 using System;
 using System.Globalization;

@@ -1,9 +1,5 @@
-using App.FenlaZo.Forms.Tools;
 using App.Forms;
-using App.Forms.Models;
-using App.Forms.Pages.Utilities;
 using App.Module.Forms.Common.Tools;
-using App.Module.Forms.Models.Settings;
 using App.Module.Forms.Services;
 using QAQC.Service.Core.Models.Audit.Transfer;
 using QAQC.Service.Core.Models.Form;

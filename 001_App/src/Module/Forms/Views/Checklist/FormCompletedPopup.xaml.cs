@@ -1,6 +1,5 @@
 using System;
 using App.Forms;
-using App.Models;
 using App.Module.Base.Services;
 using App.Module.Forms.Services;
 using App.Module.Forms.Tools;
@@ -40,7 +39,7 @@ namespace App.Module.Forms.Views.Checklist
         /// </summary>
         private async void OnExportPdf(object sender, EventArgs e)
         {
-            AuditManager.Export(_dbAuditItem.AuditMetadataId, ExportType.PDF);
+            AuditManager.Export(_dbAuditItem.AuditMetadataId, ExportType.Pdf);
         }
 
         private async void OnExportExcel(object sender, EventArgs e)
@@ -54,7 +53,7 @@ namespace App.Module.Forms.Views.Checklist
                 return;
             }
 
-            AuditManager.Export(_dbAuditItem.AuditMetadataId, ExportType.PDF);
+            AuditManager.Export(_dbAuditItem.AuditMetadataId, ExportType.Pdf);
         }
 
         private async void OnExportCSV(object sender, EventArgs e)
@@ -67,7 +66,7 @@ namespace App.Module.Forms.Views.Checklist
                 return;
             }
 
-            AuditManager.Export(_dbAuditItem.AuditMetadataId, ExportType.PDF);
+            AuditManager.Export(_dbAuditItem.AuditMetadataId, ExportType.Pdf);
         }
 
 

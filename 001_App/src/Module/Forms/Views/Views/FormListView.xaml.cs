@@ -1,5 +1,4 @@
 using System;
-using App.FenlaZo.Services;
 using App.Forms.ViewModels;
 using App.Forms.Views.Forms;
 using App.Module.Base.Services;

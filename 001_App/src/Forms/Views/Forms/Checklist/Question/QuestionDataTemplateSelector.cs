@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using Xamarin.Forms;
-using App.Module.Base.Views;
 using App.Forms.ViewModels.Forms;
 using App.Module.Forms.Views.Checklist.Question.Views;
-using App.Module.Forms.ViewModels.Checklist.Question.ViewModels;
 using QAQC.Service.Core.Models.Form.Question;
 using App.Tools;
 
@@ -64,6 +62,10 @@ namespace App.Forms.Views.Forms.Checklist.Question
                 case QuestionType.checkboxes:
                 case QuestionType.stars:
                 case QuestionType.Facilities:
+                case QuestionType.PassFailNA:
+                case QuestionType.PassFail:
+                case QuestionType.YesNoNa:
+                case QuestionType.YesNo:
                     {
                         viewCell = new HorizontalQuestionView();
                         break;
@@ -98,6 +100,8 @@ namespace App.Forms.Views.Forms.Checklist.Question
                 case QuestionType.select3:
                 case QuestionType.select10:
                 case QuestionType.select67:
+                case QuestionType.UserPicker:
+                case QuestionType.SectionLocation:
                     {
                         viewCell = new DropDownView();
                         break;
@@ -130,6 +134,7 @@ namespace App.Forms.Views.Forms.Checklist.Question
                         break;
                     }
                 case QuestionType.Complete:
+                case QuestionType.Submit:
                     {
                         viewCell = new CompleteView(vm);
                         break;

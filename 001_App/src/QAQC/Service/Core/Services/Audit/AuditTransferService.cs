@@ -18,5 +18,10 @@ namespace QAQC.Service.Core.Services.Audit
         {
             return PostJson<ExportResponse>("api/audits/export", request);
         }
+
+        public ImportResponse Import(ImportAuditRequest request)
+        {
+            return PostJson<ImportResponse>("api/audits/import", request);
+        }
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using App.Forms.ViewModels.Forms;
-using App.Module.Forms.Common.Forms.Form;
 using App.Module.Forms.Tools;
 using QAQC.Service.Core.Models.Form.Answer;
 using QAQC.Service.Core.Models.Form.Question;

@@ -127,7 +127,7 @@ namespace App.Module.Forms.Views.Checklist.Question.Views
                 return;
             }
 
-            var dialogService = DependencyService.Get<Services.DialogService> ();
+            var dialogService = DependencyService.Get<global::App.Services.DialogService> ();
 
             var actionSheetResult = await dialogService.ActionSheet ("Select a Picture", new string [] { "Camera", "Photos" });
 

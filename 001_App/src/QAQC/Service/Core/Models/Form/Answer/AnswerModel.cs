@@ -11,5 +11,10 @@ namespace QAQC.Service.Core.Models.Form.Answer
         public string Tag { get; set; }
         public int Weight { get; set; }
         public string Color { get; set; }
+
+        /// <summary>
+        /// Pickers show an answer by its text.
+        /// </summary>
+        public override string ToString() => Text;
     }
 }

@@ -13,10 +13,12 @@ namespace QAQC.Service.Core.Models.Form.Question
         public string Tag { get; set; }
         public int Order { get; set; }
         public int PassCondition { get; set; }
-        public List<AnswerModel> Answers { get; set; }
+        public List<AnswerModel> Answers { get; set; } = new List<AnswerModel>();
         public string Answer { get; set; }
         public string Notes { get; set; }
-        public List<PictureModel> Pictures { get; set; }
+        public List<PictureModel> Pictures { get; set; } = new List<PictureModel>();
+        public string UserNotes { get; set; }
+        public bool NotesVisible { get; set; }
 
         public event PropertyChangedEventHandler PropertyChanged;
 
