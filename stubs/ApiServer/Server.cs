@@ -56,6 +56,7 @@ namespace ApiServer
             });
 
             Audits.Map(app, store, outbox);
+            Reports.Map(app, store);
             return app;
         }
     }

@@ -1,4 +1,5 @@
 using App.Forms.Auth.Views;
+using App.Forms.Report.Views;
 using App.Module.Base.Services;
 using App.Module.Base.UI.Services;
 using App.Module.Forms.Views;
@@ -22,6 +23,7 @@ namespace App.Forms.Auth.Tools
 
             var tabs = new TabbedPage();
             tabs.Children.Add(Tab(new AuditListPage(), "Audits"));
+            tabs.Children.Add(Tab(new ReportPage(), "Report"));
             Application.Current.MainPage = tabs;
         }
 

@@ -1,17 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
 using System.Windows.Input;
-using App.Module.Base.FenlaZo.Services.Api;
-using App.Module.Base.FenlaZo.Services.DataManagers;
-using App.Module.Base.FenlaZo.Services.Local;
-using App.Module.Base.Exceptions;
 using App.Module.Base.Services;
-using QAQC.Core.Interfaces.Services.Communication;
-using QAQC.Forms.Modules.App.Views.Popups;
+using App.Module.Forms.Common.Tools;
 using QAQC.Service.Core.Models.Dashboards.Report;
-using QAQC.Service.Core.Models.DataManager;
-using QAQC.Service.Core.Models.Entity;
-using QAQC.Service.Core.Models.Inspection;
+using QAQC.Service.Core.Services;
 using Xamarin.Forms;
 
 namespace App.Forms.Report.ViewModels
@@ -30,6 +25,20 @@ namespace App.Forms.Report.ViewModels
     }
     public class ReportVM : BaseViewModel
     {
+        readonly ReportService _reportService = new ReportService();
+
+        public ReportVM()
+        {
+            CurrentDate = DateTime.Today;
+            RowList = new List<ReportRowModel>();
+
+            OnLoadCommand = new Command(async () =>
+            {
+                await OnLoadAsync();
+            });
+            BackCommand = new Command(() => MoveDay(-1));
+            NextCommand = new Command(() => MoveDay(1));
+        }
 
         #region comm
         public Command NextCommand { get; set; }
@@ -45,11 +54,56 @@ namespace App.Forms.Report.ViewModels
         #endregion
 
         #region props
+        public DailyReportModel Model { get; private set; }
+
         /// <summary>
         /// A List, not an observable collection, so adding or removing rows does not update a bound
         /// list; the whole list must be replaced.
         /// </summary>
         public List<ReportRowModel> RowList { get; private set; }
         #endregion
+
+        void MoveDay(int days)
+        {
+            CurrentDate = CurrentDate.AddDays(days);
+            OnPropertyChanged(nameof(CurrentDate));
+            OnLoadCommand.Execute(null);
+        }
+
+        /// <summary>
+        /// Asks the server for CurrentDate's report and rebuilds the rows: the day selector, the
+        /// summary, then one row per form.
+        /// </summary>
+        private async Task OnLoadAsync()
+        {
+            var request = new DailyReportRequest()
+            {
+                Identity = IdentityRequestExt.Get(),
+                Date = CurrentDate
+            };
+
+            var response = await Task.Run(() =>
+            {
+                return _reportService.Daily(request);
+            });
+
+            IsRefreshing = false;
+            Model = response;
+            OnPropertyChanged(nameof(Model));
+            var rows = new List<ReportRowModel>()
+            {
+                new ReportRowModel() { Type = "dayselector" },
+                new ReportRowModel() { Type = "summaryrow" }
+            };
+            rows.AddRange(response.Forms.Select(f => new ReportRowModel()
+            {
+                Type = "reportrow",
+                Name = f.Name,
+                Value = f.Count.ToString(),
+                BackgroundColor = "#4A5573"
+            }));
+            RowList = rows;
+            OnPropertyChanged(nameof(RowList));
+        }
     }
 }

@@ -1,3 +1,4 @@
+using App.Forms.Report.ViewModels;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -6,9 +7,13 @@ namespace App.Forms.Report.Views
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ReportPage : ContentPage
     {
+        readonly ReportVM _vm;
+
         public ReportPage()
         {
             InitializeComponent();
+            _vm = new ReportVM() { Navigation = Navigation };
+            BindingContext = _vm;
 
             // Logged once per page instance, here in the constructor rather than on each
             // appearance.
@@ -19,6 +24,7 @@ namespace App.Forms.Report.Views
         protected override void OnAppearing()
         {
             base.OnAppearing();
+            _vm.OnLoadCommand.Execute(null);
         }
 
         void ListView_ItemSelected(object sender, SelectedItemChangedEventArgs e)
