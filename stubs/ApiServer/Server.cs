@@ -65,6 +65,7 @@ namespace ApiServer
             Audits.Map(app, store, outbox);
             Forms.Map(app, store);
             Editor.Map(app, store);
+            Reports.Map(app, store);
             return app;
         }
     }

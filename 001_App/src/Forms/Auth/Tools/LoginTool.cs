@@ -1,5 +1,6 @@
 using App.Forms.Auth.Views;
 using App.Forms.Views.Forms;
+using App.Forms.Report.Views;
 using App.Module.Base.Services;
 using App.Module.Base.UI.Services;
 using App.Module.Forms.Views;
@@ -24,6 +25,7 @@ namespace App.Forms.Auth.Tools
             var tabs = new TabbedPage();
             tabs.Children.Add(Tab(new FormListPage(), "Forms"));
             tabs.Children.Add(Tab(new AuditListPage(), "Audits"));
+            tabs.Children.Add(Tab(new ReportPage(), "Report"));
             Application.Current.MainPage = tabs;
         }
 
