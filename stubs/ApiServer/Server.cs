@@ -63,6 +63,7 @@ namespace ApiServer
             });
 
             Audits.Map(app, store, outbox);
+            Tasks.Map(app, store);
             return app;
         }
     }

@@ -6,6 +6,7 @@ using System.Text.Json;
 using System.Text.Json.Serialization;
 using QAQC.Service.Core.Models.Form;
 using QAQC.Service.Core.Models.Location;
+using QAQC.Service.Core.Models.Task;
 
 namespace ApiServer
 {
@@ -57,6 +58,11 @@ namespace ApiServer
         public List<User> Users { get; set; } = new List<User>();
         public List<Audit> Audits { get; set; } = new List<Audit>();
         public List<LocationModel> Locations { get; set; } = new List<LocationModel>();
+        public List<TaskModel> Tasks { get; set; } = new List<TaskModel>();
+        /// <summary>
+        /// The tasks' JPEG pictures by the task's GuidId.
+        /// </summary>
+        public Dictionary<string, byte[]> TaskPictures { get; set; } = new Dictionary<string, byte[]>();
 
         public static Store Load(string path) => JsonSerializer.Deserialize<Store>(File.ReadAllText(path), Json);
     }

@@ -8,6 +8,7 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using Android.Content;
+using FFImageLoading.Forms;
 using Rg.Plugins.Popup.Pages;
 using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
@@ -75,6 +76,7 @@ namespace PhoneHost
             {
                 case "tap":
                 case "type":
+                case "search":
                 case "pick":
                 case "date":
                 case "time":
@@ -280,7 +282,7 @@ namespace PhoneHost
                     screen.WriteLine($"{indent}[{Number("tap", _ => imageButton.SendClicked())}] ({imageButton.Source})");
                     return;
                 case SearchBar search:
-                    screen.WriteLine($"{indent}[{Number("type", c => search.Text = Argument(c))}] search: {search.Text ?? "(" + search.Placeholder + ")"}");
+                    screen.WriteLine($"{indent}[{Number("type search", c => Search(search, c))}] search: {search.Text ?? "(" + search.Placeholder + ")"}");
                     return;
                 case Entry entry:
                     var shownText = entry.IsPassword && !string.IsNullOrEmpty(entry.Text) ? new string('*', entry.Text.Length) : entry.Text;
@@ -300,6 +302,11 @@ namespace PhoneHost
                     return;
                 case Switch toggle:
                     screen.WriteLine($"{indent}[{Number("tap", _ => toggle.IsToggled = !toggle.IsToggled)}] switch: {(toggle.IsToggled ? "on" : "off")}");
+                    return;
+                case CachedImage image:
+                    var source = (image.Source as UriImageSource)?.Uri.ToString() ?? (image.Source as FileImageSource)?.File;
+                    if (source != null)
+                        screen.WriteLine($"{indent}picture: {source}");
                     return;
                 case WebView web:
                     screen.WriteLine($"{indent}web: {(web.Source as UrlWebViewSource)?.Url ?? (web.Source as HtmlWebViewSource)?.Html}");
@@ -329,6 +336,16 @@ namespace PhoneHost
                 var actions = cell.ContextActions.Count > 0 ? "  actions: " + string.Join(" | ", cell.ContextActions.Select(a => a.Text)) : string.Empty;
                 screen.WriteLine($"{indent}  [{Number("row action", c => RowCommand(list, index, cell, c))}] row: {string.Join(" / ", lines)}{actions}");
             }
+        }
+
+        /// <summary>
+        /// "type" sets the text; "search" also presses the keyboard's search button.
+        /// </summary>
+        static void Search(SearchBar search, string command)
+        {
+            search.Text = Argument(command);
+            if (command.StartsWith("search "))
+                search.OnSearchButtonPressed();
         }
 
         static void Refresh(ListView list)

@@ -2,6 +2,7 @@
 // for, answered on this machine without a screen.
 using System;
 using System.IO;
+using System.IO.IsolatedStorage;
 using System.Net.Http;
 using System.Reflection;
 using System.Security.Cryptography;
@@ -52,7 +53,7 @@ namespace PhoneHost
             return new MemoryStream(await client.GetByteArrayAsync(uri, cancellationToken));
         }
 
-        public IIsolatedStorageFile GetUserStoreForApplication() => throw new NotSupportedException();
+        public IIsolatedStorageFile GetUserStoreForApplication() => new UserStore();
 
         public void OpenUriAction(Uri uri) => Console.WriteLine($"[browser] {uri}");
 
@@ -89,6 +90,33 @@ namespace PhoneHost
             _timer = new Timer(_ => _loop.Post(__ => SendSignals(), null), null, 16, 16);
 
         protected override void DisableTimer() => _timer?.Dispose();
+    }
+
+    /// <summary>
+    /// The app's isolated storage, where Xamarin.Forms caches the pictures it downloads
+    /// (UriImageSource).
+    /// </summary>
+    class UserStore : IIsolatedStorageFile
+    {
+        readonly IsolatedStorageFile _store = IsolatedStorageFile.GetUserStoreForApplication();
+
+        public Task CreateDirectoryAsync(string path)
+        {
+            _store.CreateDirectory(path);
+            return Task.CompletedTask;
+        }
+
+        public Task<bool> GetDirectoryExistsAsync(string path) => Task.FromResult(_store.DirectoryExists(path));
+
+        public Task<bool> GetFileExistsAsync(string path) => Task.FromResult(_store.FileExists(path));
+
+        public Task<DateTimeOffset> GetLastWriteTimeAsync(string path) => Task.FromResult(_store.GetLastWriteTime(path));
+
+        public Task<Stream> OpenFileAsync(string path, FileMode mode, FileAccess access) =>
+            Task.FromResult<Stream>(_store.OpenFile(path, mode, access));
+
+        public Task<Stream> OpenFileAsync(string path, FileMode mode, FileAccess access, FileShare share) =>
+            Task.FromResult<Stream>(_store.OpenFile(path, mode, access, share));
     }
 
     class SystemResources : ISystemResourcesProvider

@@ -2,6 +2,7 @@ using App.Forms.Auth.Views;
 using App.Module.Base.Services;
 using App.Module.Base.UI.Services;
 using App.Module.Forms.Views;
+using App.Module.Tasks.Views;
 using QAQC.Service.Core.Models.Auth.Api;
 using Xamarin.Forms;
 
@@ -22,6 +23,7 @@ namespace App.Forms.Auth.Tools
 
             var tabs = new TabbedPage();
             tabs.Children.Add(Tab(new AuditListPage(), "Audits"));
+            tabs.Children.Add(Tab(new TaskListPage(), "Tasks"));
             Application.Current.MainPage = tabs;
         }
 

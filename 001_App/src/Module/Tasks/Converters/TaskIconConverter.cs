@@ -5,8 +5,6 @@ using System.Reflection;
 using Xamarin.Forms;
 
 using QAQC.Service.Core.Models.Task;
-using QAQC.Service.Core.Models.Inspection;
-using App.Module.Forms.Base.Flyouts.Models;
 
 namespace App.Module.Tasks.Converters
 {

@@ -40,7 +40,7 @@ namespace App.Module.Tasks.Views
 
         void OnAdd(object sender, EventArgs e)
         {
-            TaskPage page = new TaskPage();
+            TaskPage page = new TaskPage(null);
             Navigation.PushAsync(page);
         }
 

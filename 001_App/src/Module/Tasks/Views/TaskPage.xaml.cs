@@ -37,7 +37,7 @@ namespace App.Module.Tasks.Views
 
         private void Load(TaskModel taskModel)
         {
-            var pictureView = new App.FenlaZo.Task.Views.Views.PictureView();
+            var pictureView = new App.Module.Tasks.Views.Views.PictureView();
             pictureView.BindingContext = _vm.PictureVM;
             pictureContentView.Content = pictureView;
 

@@ -1,0 +1,8 @@
+namespace QAQC.Service.Core.Models.Task
+{
+    public enum TaskStatus
+    {
+        Open,
+        Closed
+    }
+}
