@@ -66,6 +66,7 @@ namespace ApiServer
             Forms.Map(app, store);
             Editor.Map(app, store);
             Reports.Map(app, store);
+            Tasks.Map(app, store);
             return app;
         }
     }
