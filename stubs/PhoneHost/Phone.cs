@@ -111,6 +111,8 @@ namespace PhoneHost
                 case "answer":
                     Answer(rest);
                     break;
+                case "look":
+                    break;
                 default:
                     throw new PhoneException($"unknown command {parts[0]}");
             }

@@ -55,7 +55,7 @@ namespace App.Module.Forms.Views.Checklist.Question
                     }
                 }
 
-                await Navigation.PopAsync();
+                await Navigation.PopPopupAsync();
                 // Raised only after the file write and the pop have finished, so handlers see the
                 // saved image.
                 CloseClicked?.Invoke(this, EventArgs.Empty);

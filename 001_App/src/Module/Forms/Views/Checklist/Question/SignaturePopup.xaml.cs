@@ -52,7 +52,7 @@ namespace App.Module.Forms.Views.Checklist.Question
 
                     // JPEG has no alpha channel, so a white background is drawn behind the black
                     // strokes.
-                    using (var signatureImage = await signature.GetImageStreamAsync(SignatureImageFormat.Jpeg, new ImageConstructionSettings { BackgroundColor = Color.White, DesiredSizeOrScale = new SizeOrScale(600, 600, SizeOrScaleType.Scale) }))
+                    using (var signatureImage = await signature.GetImageStreamAsync(SignatureImageFormat.Jpeg, new ImageConstructionSettings { BackgroundColor = Color.White, DesiredSizeOrScale = new SizeOrScale(600, 600, SizeOrScaleType.Size) }))
                     {
                         using (var stream = new FileStream(imageLocalPath, FileMode.Create, FileAccess.Write))
                         {

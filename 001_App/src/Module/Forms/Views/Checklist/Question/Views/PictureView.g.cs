@@ -123,7 +123,7 @@ namespace App.Module.Forms.Views.Checklist.Question.Views
                     }
                 };
 
-                await Application.Current.MainPage.Navigation.PushAsync (preview);
+                await ParentView.Navigation.PushAsync (preview);
                 return;
             }
 

@@ -1,0 +1,128 @@
+using System.IO;
+using System.Linq;
+using App.Module.Forms.Views.Checklist.Question;
+using QAQC.Service.Core.Models.Form.Question;
+using Rg.Plugins.Popup.Extensions;
+using SkiaSharp;
+using Xunit;
+
+namespace App.Tests
+{
+    public class PictureTests : PhoneTest
+    {
+        string[] Content => Directory.GetDirectories(Path.Combine(Documents, "Audits")).SelectMany(a => Directory.GetFiles(Path.Combine(a, "content"))).ToArray();
+
+        string OpenFullInspection()
+        {
+            SignIn();
+            return Phone.Do("row 5");
+        }
+
+        string TakePicture(string source)
+        {
+            Assert.Contains("[action sheet] Select a Picture", Phone.Do("tap 42"));
+            return Phone.Do("answer " + source);
+        }
+
+        [Fact]
+        public void CameraPictureIsShownKeptAndUploadedWithTheAudit()
+        {
+            OpenFullInspection();
+
+            Assert.Contains("[42] tappable image: picture / [43] tappable image: add_image", TakePicture("Camera"));
+            var picture = Assert.Single(Content);
+            Assert.Empty(Directory.GetFiles(Path.Combine(Home, "sdcard", "Pictures", "Temp")));
+            Phone.Do("tap 70");
+            var audit = Store.Audits.Last();
+            Assert.Equal(Path.GetFileName(picture), Assert.Single(audit.Content.Keys));
+            Assert.Contains(audit.Form.Pages[0].Sections[1].Questions.Single(q => q.Type == QuestionType.pictures).Pictures, p => p.Source == "content/" + Path.GetFileName(picture));
+        }
+
+        [Fact]
+        public void GalleryPictureIsACopyOfTheGallerysFirstPicture()
+        {
+            var gallery = Directory.CreateDirectory(Path.Combine(Home, "gallery")).FullName;
+            using (var bitmap = new SKBitmap(40, 30))
+            using (var file = File.Create(Path.Combine(gallery, "a.jpg")))
+                bitmap.Encode(file, SKEncodedImageFormat.Jpeg, 80);
+            OpenFullInspection();
+
+            Assert.Contains("[42] tappable image: picture", TakePicture("Photos"));
+            Assert.Equal(File.ReadAllBytes(Path.Combine(gallery, "a.jpg")), File.ReadAllBytes(Assert.Single(Content)));
+            Assert.True(File.Exists(Path.Combine(gallery, "a.jpg")));
+        }
+
+        [Fact]
+        public void DeleteFromThePreviewRemovesThePicture()
+        {
+            OpenFullInspection();
+            TakePicture("Camera");
+
+            Assert.Contains("== Preview ==", Phone.Do("tap 42"));
+            Assert.Contains("[42] tappable image: add_image.png", Phone.Do("tap 1"));
+            Assert.Empty(Content);
+        }
+
+        [Fact]
+        public void SignatureWithStrokesIsSavedAndABlankOneIsNot()
+        {
+            OpenFullInspection();
+            Assert.Contains("[1] signature pad: blank", Phone.Do("tap 48"));
+            Phone.Do("draw 1 10,10 300,250");
+
+            Assert.Contains("[48] tappable image: picture", Phone.Do("tap 2"));
+            using (var signature = SKBitmap.Decode(Assert.Single(Content)))
+            {
+                Assert.Equal((600, 600), (signature.Width, signature.Height));
+                Assert.True(signature.GetPixel(300, 300).Red < 100);
+            }
+            Phone.Do("tap 48");
+            Assert.Contains("[48] tappable image: picture", Phone.Do("tap 2"));
+            Assert.Single(Content);
+        }
+
+        [Fact]
+        public void DetailsPageNotesReachTheQuestion()
+        {
+            SignIn();
+            Phone.Do("row 4");
+
+            var screen = Phone.Do("tap 7");
+            Assert.Contains("== Question Details ==", screen);
+            Phone.Do("type 6 slippery near the door");
+            Assert.Contains("[7] tappable image: details_on", Phone.Do("toolbar Save"));
+            Phone.Do("tap 21");
+            Assert.Equal("slippery near the door", Store.Audits.Last().Form.Pages[0].Sections[0].Questions[1].Notes);
+        }
+
+        [Fact]
+        public void QuestionDetailsPopupEditsTheNotesAndCloses()
+        {
+            SignIn();
+            var question = new QuestionModel { Text = "Doors lock", Notes = "old" };
+            Phone.App.MainPage.Navigation.PushPopupAsync(new QuestionDetailsPopup(question));
+
+            Assert.Contains("[1] editor: old", Phone.Do("look"));
+            Phone.Do("type 1 new notes");
+
+            Assert.DoesNotContain("[popup]", Phone.Do("tap 2"));
+            Assert.Equal("new notes", question.Notes);
+        }
+
+        [Fact]
+        public void PicturePreviewPopupSavesTheStrokesIntoThePicture()
+        {
+            OpenFullInspection();
+            TakePicture("Camera");
+            var picture = Assert.Single(Content);
+            Phone.App.MainPage.Navigation.PushPopupAsync(new PicturePreviewPopup(picture));
+
+            Assert.Contains("[1] signature pad: blank", Phone.Do("look"));
+            Phone.Do("draw 1 0,300 360,300");
+
+            Assert.Contains("== Full Inspection ==", Phone.Do("tap 2"));
+            using var marked = SKBitmap.Decode(picture);
+            Assert.Contains(Enumerable.Range(0, marked.Width), x => marked.GetPixel(x, 300).Red > 150 && marked.GetPixel(x, 300).Green < 80);
+        }
+    }
+}
