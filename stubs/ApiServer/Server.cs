@@ -67,6 +67,7 @@ namespace ApiServer
             Editor.Map(app, store);
             Reports.Map(app, store);
             Tasks.Map(app, store);
+            Settings.Map(app, store, outbox);
             return app;
         }
     }

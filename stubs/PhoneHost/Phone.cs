@@ -298,7 +298,7 @@ namespace PhoneHost
                     return;
                 case Entry entry:
                     var shownText = entry.IsPassword && !string.IsNullOrEmpty(entry.Text) ? new string('*', entry.Text.Length) : entry.Text;
-                    screen.WriteLine($"{indent}[{Number("type", c => entry.Text = Argument(c))}] entry: {(string.IsNullOrEmpty(shownText) ? "(" + entry.Placeholder + ")" : shownText)}");
+                    screen.WriteLine($"{indent}[{Number("type", c => entry.Text = Argument(c))}] entry: {(string.IsNullOrEmpty(shownText) ? "(" + entry.Placeholder + ")" : shownText)}{(entry.IsEnabled ? string.Empty : " (disabled)")}");
                     return;
                 case Editor editor:
                     screen.WriteLine($"{indent}[{Number("type", c => editor.Text = Argument(c))}] editor: {(string.IsNullOrEmpty(editor.Text) ? "(" + editor.Placeholder + ")" : editor.Text)}");

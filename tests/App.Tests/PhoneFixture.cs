@@ -41,6 +41,7 @@ namespace App.Tests
             audits?.GetAll().ForEach(a => audits.Delete(a.Id));
             Environment.SetEnvironmentVariable("HOME", Home);
             Environment.SetEnvironmentVariable("API_URL", $"http://127.0.0.1:{Port}/");
+            Environment.SetEnvironmentVariable("SUPPORT_URL", $"http://127.0.0.1:{Port}/");
             Server = ApiServer.Server.Create(new[] { "--urls", $"http://127.0.0.1:{Port}", "--Outbox", Path.Combine(Home, "outbox") });
             Server.StartAsync().Wait();
         }

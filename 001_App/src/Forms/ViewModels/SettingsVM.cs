@@ -1,7 +1,6 @@
 using App.Forms.Auth.Tools;
 using App.Module.Base.Models;
 using App.Module.Forms.Common.Tools;
-using App.Module.Forms.Form.Views.Form;
 using App.Module.Forms.Location.Views;
 using App.Module.Forms.Team.Views;
 using App.Module.Forms.Views;

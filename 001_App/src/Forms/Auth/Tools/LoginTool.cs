@@ -4,6 +4,7 @@ using App.Forms.Report.Views;
 using App.Module.Base.Services;
 using App.Module.Base.UI.Services;
 using App.Module.Forms.Views;
+using App.Module.Settings.Views;
 using App.Module.Tasks.Views;
 using QAQC.Service.Core.Models.Auth.Api;
 using Xamarin.Forms;
@@ -28,6 +29,7 @@ namespace App.Forms.Auth.Tools
             tabs.Children.Add(Tab(new AuditListPage(), "Audits"));
             tabs.Children.Add(Tab(new TaskListPage(), "Tasks"));
             tabs.Children.Add(Tab(new ReportPage(), "Report"));
+            tabs.Children.Add(Tab(new MenuPage(), "Settings"));
             Application.Current.MainPage = tabs;
         }
 

@@ -1,5 +1,4 @@
 using App.Module.Base.Models;
-using App.Module.Base.UI.Models;
 
 namespace App.Module.Support.Models
 {

@@ -1,7 +1,5 @@
 using App.Module.Base.Models;
 using App.Module.Base.Services;
-using App.Module.Base.UI.Constants;
-using App.Module.Base.UI.Models;
 using App.Module.Support.Models;
 using Newtonsoft.Json;
 
@@ -9,7 +7,7 @@ namespace App.Module.Support.Services
 {
     class SupportService : BaseService
     {
-        readonly string _serverUrl = "https://support-service.example/";
+        readonly string _serverUrl = System.Environment.GetEnvironmentVariable("SUPPORT_URL") ?? "https://support-service.example/";
         
         public bool Send(SupportRequest request)
         {

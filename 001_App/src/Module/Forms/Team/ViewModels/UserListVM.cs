@@ -51,10 +51,6 @@ namespace App.Module.Forms.Team.ViewModels
             });
         }
 
-        /// <summary>
-        /// The delete flow runs without pushing a page, so the Close handler's PopAsync pops
-        /// whatever page is on top.
-        /// </summary>
         private async Task OnDelete(object parameter)
         {
             UserModel user = parameter as UserModel;
@@ -72,8 +68,6 @@ namespace App.Module.Forms.Team.ViewModels
             // own-account alert or a new user never raises it.
             userVM.Close += async (ss, ee) => 
             {
-                await Navigation.PopAsync();
-
                 // Just need to load
                 this.OnLoadCommand.Execute(null);
             };            

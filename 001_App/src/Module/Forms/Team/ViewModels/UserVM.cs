@@ -12,7 +12,6 @@ using QAQC.Service.Core.Models.Common;
 using QAQC.Service.Core.Services;
 
 using App.Forms;
-using App.Forms.Srevice;
 using App.Module.Forms.Common.Tools;
 using App.Tools;
 

@@ -1,0 +1,7 @@
+namespace QAQC.Service.Core.Models.Common
+{
+    public class ItemRequest
+    {
+        public int ItemId { get; set; }
+    }
+}

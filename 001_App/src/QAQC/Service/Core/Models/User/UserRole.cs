@@ -1,0 +1,8 @@
+namespace QAQC.Service.Core.Models.User
+{
+    public enum UserRole
+    {
+        User,
+        Admin
+    }
+}
