@@ -317,7 +317,7 @@ namespace PhoneHost
                 case Switch toggle:
                     screen.WriteLine($"{indent}[{Number("tap", _ => toggle.IsToggled = !toggle.IsToggled)}] switch: {(toggle.IsToggled ? "on" : "off")}");
                     return;
-                case CachedImage image:
+                case Image image when image is CachedImage || !image.GestureRecognizers.OfType<TapGestureRecognizer>().Any():
                     var source = (image.Source as UriImageSource)?.Uri.ToString() ?? (image.Source as FileImageSource)?.File;
                     if (source != null)
                         screen.WriteLine($"{indent}picture: {source}");

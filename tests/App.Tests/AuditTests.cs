@@ -9,6 +9,7 @@ namespace App.Tests
     public class AuditTests : PhoneTest
     {
         string SharedFile => Path.Combine(Home, "sdcard", "cache", "audit.pdf");
+        string SharedWorkbook => Path.Combine(Home, "sdcard", "cache", "audit.xlsx");
 
         string OpenAudit(string search)
         {
@@ -70,8 +71,8 @@ namespace App.Tests
             Assert.Contains("type: application/pdf", screen);
             Assert.Contains("Warehouse 3", PdfReader.Open(SharedFile).Info.Title);
             Phone.Do("back");
-            Assert.Contains("[share]", Phone.Do("tap 3"));
-            using var workbook = new XLWorkbook(File.OpenRead(SharedFile));
+            Assert.Contains("stream: content://" + SharedWorkbook, Phone.Do("tap 3"));
+            using var workbook = new XLWorkbook(File.OpenRead(SharedWorkbook));
             var rows = workbook.Worksheet(1).RowsUsed().Select(r => r.Cell(3).GetString()).ToList();
             Assert.Contains("Spill near bay 4", rows);
             Assert.Equal(2, Store.Companies[0].ExportCount);

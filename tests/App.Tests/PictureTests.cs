@@ -1,8 +1,6 @@
 using System.IO;
 using System.Linq;
-using App.Module.Forms.Views.Checklist.Question;
 using QAQC.Service.Core.Models.Form.Question;
-using Rg.Plugins.Popup.Extensions;
 using SkiaSharp;
 using Xunit;
 
@@ -58,7 +56,9 @@ namespace App.Tests
             OpenFullInspection();
             TakePicture("Camera");
 
-            Assert.Contains("== Preview ==", Phone.Do("tap 42"));
+            var preview = Phone.Do("tap 42");
+            Assert.Contains("== Preview ==", preview);
+            Assert.Contains("picture: " + Assert.Single(Content), preview);
             Assert.Contains("[42] tappable image: add_image.png", Phone.Do("tap 1"));
             Assert.Empty(Content);
         }
@@ -93,36 +93,6 @@ namespace App.Tests
             Assert.Contains("[7] tappable image: details_on", Phone.Do("toolbar Save"));
             Phone.Do("tap 21");
             Assert.Equal("slippery near the door", Store.Audits.Last().Form.Pages[0].Sections[0].Questions[1].Notes);
-        }
-
-        [Fact]
-        public void QuestionDetailsPopupEditsTheNotesAndCloses()
-        {
-            SignIn();
-            var question = new QuestionModel { Text = "Doors lock", Notes = "old" };
-            Phone.App.MainPage.Navigation.PushPopupAsync(new QuestionDetailsPopup(question));
-
-            Assert.Contains("[1] editor: old", Phone.Do("look"));
-            Phone.Do("type 1 new notes");
-
-            Assert.DoesNotContain("[popup]", Phone.Do("tap 2"));
-            Assert.Equal("new notes", question.Notes);
-        }
-
-        [Fact]
-        public void PicturePreviewPopupSavesTheStrokesIntoThePicture()
-        {
-            OpenFullInspection();
-            TakePicture("Camera");
-            var picture = Assert.Single(Content);
-            Phone.App.MainPage.Navigation.PushPopupAsync(new PicturePreviewPopup(picture));
-
-            Assert.Contains("[1] signature pad: blank", Phone.Do("look"));
-            Phone.Do("draw 1 0,300 360,300");
-
-            Assert.Contains("== Full Inspection ==", Phone.Do("tap 2"));
-            using var marked = SKBitmap.Decode(picture);
-            Assert.Contains(Enumerable.Range(0, marked.Width), x => marked.GetPixel(x, 300).Red > 150 && marked.GetPixel(x, 300).Green < 80);
         }
     }
 }

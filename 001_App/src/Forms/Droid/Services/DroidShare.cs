@@ -37,10 +37,10 @@ namespace App.Forms.Droid.Services
                     mimeType = "application/octetstream";
                     break;
             }
-            // The destination name is fixed, so each share replaces the previous copy. The old
-            // copy is deleted first because File.Move fails when the destination already exists.
+            // The destination name is fixed per extension, so each share replaces the previous copy of
+            // its kind. The old copy is deleted first because File.Move fails when the destination already exists.
             var externalDir = _context.ExternalCacheDir.Path;
-            var externalFilePath = Path.Combine(externalDir, "audit.pdf");
+            var externalFilePath = Path.Combine(externalDir, "audit" + extension);
             if(File.Exists(externalFilePath))
             {
                 File.Delete(externalFilePath);
