@@ -51,8 +51,11 @@ namespace ApiServer
                     }
                     template.Name = name.Trim();
                     template.AutoSave = fields.ContainsKey("autoSave");
-                    template.Form = Parse(template.Name, lines, store.Locations.Where(l => l.CompanyId == companyId)
+                    var form = Parse(template.Name, lines, store.Locations.Where(l => l.CompanyId == companyId)
                         .Select(l => new AnswerModel { Id = Guid.NewGuid().ToString(), Text = l.Name, Tag = l.Id.ToString() }));
+                    if (template.Form != null)
+                        KeepScoring(template.Form, form);
+                    template.Form = form;
                     return Results.Content(Page(template.Name, template.AutoSave, Lines(template.Form), "Saved."), "text/html");
                 }
             });
@@ -63,6 +66,31 @@ namespace ApiServer
             from section in page.Sections
             from line in section.Questions.Select(q => $"{q.Type}: {string.Join(" | ", q.Answers.Where(a => q.Type != QuestionType.SectionLocation).Select(a => a.Text).Prepend(q.Text))}").Prepend("## " + section.Text)
             select line);
+
+        // What the editor does not show (sections' fail condition and weight, questions' tag and
+        // pass condition, answers' weights) stays with the sections and questions that stay: the
+        // same section name, the same question type and text.
+        static void KeepScoring(FormModel old, FormModel form)
+        {
+            foreach (var section in form.Pages.SelectMany(p => p.Sections))
+            {
+                var oldSection = old.Pages.SelectMany(p => p.Sections).FirstOrDefault(s => s.Text == section.Text);
+                if (oldSection == null)
+                    continue;
+                section.FailCondition = oldSection.FailCondition;
+                section.Weight = oldSection.Weight;
+                foreach (var question in section.Questions)
+                {
+                    var oldQuestion = oldSection.Questions.FirstOrDefault(q => q.Type == question.Type && q.Text == question.Text);
+                    if (oldQuestion == null)
+                        continue;
+                    question.Tag = oldQuestion.Tag;
+                    question.PassCondition = oldQuestion.PassCondition;
+                    foreach (var answer in question.Answers)
+                        answer.Weight = oldQuestion.Answers.FirstOrDefault(a => a.Text == answer.Text)?.Weight ?? 0;
+                }
+            }
+        }
 
         static FormModel Parse(string name, string lines, IEnumerable<AnswerModel> locations)
         {

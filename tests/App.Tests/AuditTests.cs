@@ -25,11 +25,11 @@ namespace App.Tests
             SignIn();
             var screen = Phone.Do("tab Audits");
 
-            Assert.Contains("[3] row: Daily Site Check / Warehouse 3 - ", screen);
-            Assert.Contains("[4] row: Daily Site Check / Dock A - ", screen);
+            Assert.Contains("[3] row: picture: forms_audit_row / Daily Site Check / Warehouse 3 - ", screen);
+            Assert.Contains("[4] row: picture: forms_audit_row / Daily Site Check / Dock A - ", screen);
             Assert.DoesNotContain("Dock B", screen);
             screen = Phone.Do("type 1 dock");
-            Assert.Contains("[3] row: Daily Site Check / Dock A - ", screen);
+            Assert.Contains("[3] row: picture: forms_audit_row / Daily Site Check / Dock A - ", screen);
             Assert.DoesNotContain("[4] row", screen);
             Assert.Contains("No records found", Phone.Do("type 1 nothing like it"));
         }

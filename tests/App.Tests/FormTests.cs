@@ -13,7 +13,7 @@ namespace App.Tests
         string OpenTemplate(string name, string screen = null)
         {
             screen ??= SignIn();
-            var row = screen.Split('\n').First(l => l.Contains("row: " + name));
+            var row = screen.Split('\n').First(l => l.Contains("row: picture: form_row / " + name));
             return Phone.Do("row " + row.Trim().Substring(1, row.Trim().IndexOf(']') - 1));
         }
 
@@ -22,8 +22,8 @@ namespace App.Tests
         {
             var screen = SignIn();
 
-            Assert.Contains("[4] row: Daily Site Check / Form  actions: Edit | Delete", screen);
-            Assert.Contains("[5] row: Full Inspection / Form [auto saved]", screen);
+            Assert.Contains("[4] row: picture: form_row / Daily Site Check / Form / picture: more_than  actions: Edit | Delete", screen);
+            Assert.Contains("[5] row: picture: form_row / Full Inspection / Form [auto saved]", screen);
             screen = Phone.Do("type 2 FULL");
             Assert.DoesNotContain("Daily Site Check", screen);
             Assert.Contains("No records found.", Phone.Do("type 2 nothing"));
@@ -53,7 +53,7 @@ namespace App.Tests
             Assert.Contains("Kitchen Hygiene has been added to your forms.", Phone.Do("row 2"));
             Phone.Do("answer Ok");
 
-            Assert.Contains("row: Kitchen Hygiene / Form", Phone.Do("back"));
+            Assert.Contains("row: picture: form_row / Kitchen Hygiene / Form", Phone.Do("back"));
         }
 
         [Fact]
@@ -72,9 +72,11 @@ namespace App.Tests
         }
 
         [Fact]
-        public void AddAndEditOpenTheServersEditorWhoseSavesReachTheList()
+        public void AddAndEditOpenTheServersEditorWhoseSavesReachTheListAndTheNextAudit()
         {
-            SignIn();
+            OpenTemplate("Daily Site Check");
+            Phone.Do("tap 21");
+            Phone.Do("tap 2");
             var url = Phone.Do("toolbar Add").Split('\n').First(l => l.StartsWith("web: ")).Substring(5).Trim();
             Assert.EndsWith("/editor/forms/new?companyId=1", url);
 
@@ -88,8 +90,19 @@ namespace App.Tests
             Assert.Contains("Saved.", saved);
             Assert.Equal(new[] { "Dock A", "Dock B", "Warehouse 3" }, Store.Templates.Last().Form.Pages[0].Sections[0].Questions[1].Answers.Select(a => a.Text));
 
-            Assert.Contains("row: Gate Check / Form", Phone.Do("back"));
+            Assert.Contains("row: picture: form_row / Gate Check / Form", Phone.Do("back"));
             Assert.Contains("web: " + url.Replace("new", "1"), Phone.Do("action 4 Edit"));
+            client.PostAsync(url.Replace("new", "1"), new FormUrlEncodedContent(new Dictionary<string, string>
+            {
+                ["name"] = "Daily Yard Check",
+                ["questions"] = "## General\nYesNo: Fire exits clear\nYesNo: Gate locked"
+            })).Wait();
+            var section = Store.Templates[0].Form.Pages[0].Sections[0];
+            Assert.Equal((1, 10, "critical"), (section.FailCondition, section.Weight, section.Questions[0].Tag));
+
+            var screen = OpenTemplate("Daily Yard Check", Phone.Do("back"));
+            Assert.Contains("row: Gate locked", screen);
+            Assert.DoesNotContain("Floors clean", screen);
         }
 
         [Fact]
@@ -123,6 +136,29 @@ namespace App.Tests
             Assert.Contains("row: Score / [64] entry: 2", screen);
             screen = Phone.Do("pick 52 1");
             Assert.Contains("picker Shift: Afternoon", screen);
+        }
+
+        [Fact]
+        public void LeavingTheChecklistKeepsItsAnswersForTheResume()
+        {
+            OpenTemplate("Full Inspection");
+            Phone.Do("tap 4");
+            Phone.Do("tap 9");
+            Phone.Do("tap 28");
+            Phone.Do("type 50 Rust on gate");
+            Phone.Do("pick 52 1");
+
+            var screen = OpenTemplate("Full Inspection", Phone.Do("back"));
+
+            Assert.Contains("-- (background #FFCC2900) / Choices", screen);
+            Assert.Contains("(Average) #FF737373", screen);
+            Assert.Contains("(No) #FFCC2900", screen);
+            Assert.Contains("(Fail) #FFCC2900", screen);
+            Assert.Contains("entry: Rust on gate", screen);
+            Assert.Contains("picker Shift: Afternoon", screen);
+            Assert.Contains("row: Failed questions / [66] entry: 2", screen);
+            Assert.Contains("row: Failed sections / [68] entry: 5", screen);
+            Assert.Single(Directory.GetDirectories(Path.Combine(Documents, "Audits")));
         }
 
         [Fact]

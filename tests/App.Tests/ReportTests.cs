@@ -46,9 +46,9 @@ namespace App.Tests
 
             var screen = Phone.Do("tab Report");
 
-            Assert.Contains($"[2] row: [3] (Back) / {Day(DateTime.Today)} / [4] (Next)", screen);
+            Assert.Contains($"[2] row: [3] (Back) / picture: calendar / {Day(DateTime.Today)} / [4] (Next)", screen);
             Assert.Contains("[5] row: Feedbacks Today / 1 / VERY GOOD / 0 / GOOD / 1 / NORMAL / 0 / BAD / 0", screen);
-            Assert.Contains("[6] row: Daily Site Check / Report / 1", screen);
+            Assert.Contains("[6] row: picture: rate_row_form / Daily Site Check / Report / 1", screen);
         }
 
         [Fact]

@@ -26,8 +26,8 @@ namespace App.Tests
         {
             var screen = Settings();
 
-            Assert.Contains("[2] row: Anna Baker / anna@example.com / ", screen);
-            Assert.Contains("[7] row: Sign Out", screen);
+            Assert.Contains("[2] row: picture: avatar.png / Anna Baker / anna@example.com / ", screen);
+            Assert.Contains("[7] row: picture: logout.png / Sign Out", screen);
             Store.Companies[0].ExportCount = 3;
             Assert.Contains("Free Account / 3/10 PDF Exports", Phone.Do("refresh 1"));
             Environment.SetEnvironmentVariable("NETWORK_ACCESS", "None");
@@ -59,11 +59,11 @@ namespace App.Tests
             Phone.Do("answer Ok");
             Phone.Do("type 2 cleo@example.com");
 
-            Assert.Contains("[4] row: Cleo Dunn / cleo@example.com", Phone.Do("tap 4"));
+            Assert.Contains("[4] row: picture: avatar.png / Cleo Dunn / cleo@example.com", Phone.Do("tap 4"));
             var user = Store.Users.Single(u => u.Email == "cleo@example.com");
             Assert.Equal((1, "secret1", "User"), (user.CompanyId, user.Password, user.Role));
             Assert.Contains("[alert] Alert: You cannot delete your account.", Phone.Do("action 2 Delete"));
-            Assert.Contains("[2] row: Anna Baker", Phone.Do("answer Ok"));
+            Assert.Contains("[2] row: picture: avatar.png / Anna Baker", Phone.Do("answer Ok"));
             Assert.Equal(3, Store.Users.Count);
         }
 
@@ -72,19 +72,19 @@ namespace App.Tests
         {
             Store.Users.Add(new ApiServer.User { Id = 3, CompanyId = 1, Name = "Cleo Dunn", Email = "cleo@example.com", Password = "cleo-pass", Role = "User" });
             var screen = Settings(3);
-            Assert.Contains("[4] row: Cleo Dunn", screen);
+            Assert.Contains("[4] row: picture: avatar.png / Cleo Dunn", screen);
 
             screen = Phone.Do("row 3");
             Assert.Contains("[2] entry: ben@example.com (disabled)", screen);
             Assert.Contains("[3] entry: (Password) (disabled)", screen);
             Phone.Do("type 1 Ben Cartwright");
-            Assert.Contains("[3] row: Ben Cartwright / ben@example.com", Phone.Do("toolbar Save"));
+            Assert.Contains("[3] row: picture: avatar.png / Ben Cartwright / ben@example.com", Phone.Do("toolbar Save"));
             var ben = Store.Users.Single(u => u.Id == 2);
             Assert.Equal(("Ben Cartwright", "ben@example.com", "ben-pass"), (ben.Name, ben.Email, ben.Password));
 
             Phone.Do("row 3");
             Assert.Contains("[alert] Confirm: Are you sure?", Phone.Do("tap 5"));
-            Assert.Contains("[3] row: Cleo Dunn", Phone.Do("answer Yes"));
+            Assert.Contains("[3] row: picture: avatar.png / Cleo Dunn", Phone.Do("answer Yes"));
             Phone.Do("action 3 Delete");
             screen = Phone.Do("answer Yes");
             Assert.Contains("== Team ==", screen);
@@ -102,20 +102,20 @@ namespace App.Tests
             Phone.Do("answer Ok");
             Phone.Do("type 1 Gate House");
             Phone.Do("type 2 5 Quay Road");
-            Assert.Contains("[5] row: Gate House / Location", Phone.Do("tap 3"));
+            Assert.Contains("[5] row: picture: location_row_icon / Gate House / Location", Phone.Do("tap 3"));
             Phone.Do("row 3");
             Phone.Do("type 1 Dock Bee");
             Phone.Do("type 2 4 Quay Road");
-            Assert.Contains("[3] row: Dock Bee / Location", Phone.Do("toolbar Save"));
+            Assert.Contains("[3] row: picture: location_row_icon / Dock Bee / Location", Phone.Do("toolbar Save"));
             Assert.Equal(new[] { "Dock A, 1 Quay Road", "Dock Bee, 4 Quay Road", "Warehouse 3, 12 Harbour Street", "Gate House, 5 Quay Road" },
                 Store.Locations.Select(l => l.Name + ", " + l.Address));
 
             Phone.Do("row 3");
             Phone.Do("tap 4");
-            Assert.Contains("[3] row: Warehouse 3", Phone.Do("answer Yes"));
+            Assert.Contains("[3] row: picture: location_row_icon / Warehouse 3", Phone.Do("answer Yes"));
             Phone.Do("action 2 Delete");
             var screen = Phone.Do("answer Yes");
-            Assert.Contains("[2] row: Warehouse 3 / Location", screen);
+            Assert.Contains("[2] row: picture: location_row_icon / Warehouse 3 / Location", screen);
             Assert.Equal(new[] { "Warehouse 3", "Gate House" }, Store.Locations.Select(l => l.Name));
         }
 

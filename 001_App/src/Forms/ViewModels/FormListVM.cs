@@ -31,7 +31,7 @@ namespace App.Forms.ViewModels
 
         public FormListVM()
         {
-            OnLoadDataCommand = new Command(async param => await OnLoadDataAsync(param as string));
+            OnLoadDataCommand = new Command(async param => await OnLoadDataAsync(param as string ?? SearchPattern));
             OnAddCommand = new Command(async () => await OpenEditor("New Form", "new"));
             OnEditCommand = new Command(async param =>
             {

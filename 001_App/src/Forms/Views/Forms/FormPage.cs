@@ -12,9 +12,13 @@ namespace App.Forms.Views.Forms
     /// </summary>
     public class FormPage : ContentPage
     {
+        readonly FormVM _vm;
+        readonly bool _editable;
+
         public FormPage(DbAuditRecord dbAuditItem, bool editable)
         {
-            var vm = new FormVM(dbAuditItem, editable) { Navigation = Navigation };
+            var vm = _vm = new FormVM(dbAuditItem, editable) { Navigation = Navigation };
+            _editable = editable;
             BindingContext = vm;
             Title = vm.Form.Text;
             AppAnalytics.SelectView(this);
@@ -30,6 +34,17 @@ namespace App.Forms.Views.Forms
                 GroupHeaderTemplate = new HeaderTemplateSelector(),
                 ItemTemplate = new QuestionDataTemplateSelector()
             };
+        }
+
+        /// <summary>
+        /// Leaving an editable checklist keeps its answers on the device, so a resumed inspection
+        /// shows them.
+        /// </summary>
+        protected override void OnDisappearing()
+        {
+            base.OnDisappearing();
+            if (_editable)
+                DependencyService.Get<DbAuditService>().Save(_vm.Form);
         }
     }
 }

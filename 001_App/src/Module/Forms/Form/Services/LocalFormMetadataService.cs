@@ -9,8 +9,8 @@ using QAQC.Service.Core.Services;
 namespace App.Module.Forms.Form.Services
 {
     /// <summary>
-    /// Form templates kept on the device: the first use fetches one from the server and keeps it
-    /// as Forms/&lt;id&gt;.xml in the Personal folder.
+    /// Form templates kept on the device: each use fetches one from the server and keeps it as
+    /// Forms/&lt;id&gt;.xml in the Personal folder; the kept copy is used when the server gives none.
     /// </summary>
     public class LocalFormMetadataService
     {
@@ -18,11 +18,6 @@ namespace App.Module.Forms.Form.Services
         {
             var dir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "Forms");
             var filePath = Path.Combine(dir, model.Id + ".xml");
-            if (File.Exists(filePath))
-            {
-                return XmlExtensions.Deserialize(File.ReadAllText(filePath));
-            }
-
             var form = new FormMetadataService().GetForm(new IdentityItemRequest()
             {
                 Identity = IdentityRequestExt.Get(),
@@ -32,6 +27,10 @@ namespace App.Module.Forms.Form.Services
             {
                 Directory.CreateDirectory(dir);
                 File.WriteAllText(filePath, XmlExtensions.Serialize(form));
+            }
+            else if (File.Exists(filePath))
+            {
+                return XmlExtensions.Deserialize(File.ReadAllText(filePath));
             }
             return form;
         }

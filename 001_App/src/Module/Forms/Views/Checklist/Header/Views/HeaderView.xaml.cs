@@ -16,9 +16,12 @@ namespace App.Module.Forms.Views.Checklist.Header.Views
         {
             InitializeComponent();
 
-            // BindingContext is usually still null here, so this call returns without changing
-            // colours.
-            Invalidate();
+            // BindingContext is still null here, so the colours are set when it arrives and again
+            // on every change.
+            BindingContextChanged += (sender, e) =>
+            {
+                Invalidate();
+            };
 
             Tools.ChecklistManager.OnChanged += (sender, e) =>
             {

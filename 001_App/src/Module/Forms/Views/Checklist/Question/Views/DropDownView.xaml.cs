@@ -13,8 +13,8 @@ namespace App.Module.Forms.Views.Checklist.Question.Views
         {
 			InitializeComponent();
 
-			// Runs on every context change; only user-picker questions get the current user
-			// preselected, other questions keep whatever the picker shows.
+			// Runs on every context change; user-picker questions get the current user
+			// preselected, other questions show the answer marked selected.
 			BindingContextChanged += (sender, e) =>
 			{
 				var questionModel = BindingContext as QuestionModel;
@@ -23,7 +23,10 @@ namespace App.Module.Forms.Views.Checklist.Question.Views
 					return;
 
                 if (questionModel.Type != QuestionType.UserPicker)
+                {
+                    itemsPicker.SelectedItem = questionModel.Answers.Find(answer => answer.Selected);
                     return;
+                }
 
 				var currentUserName = AppState.Instance.CurrentUser.Name;
 
