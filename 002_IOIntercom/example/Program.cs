@@ -34,13 +34,9 @@ Step("AppConfig: read values", () =>
 });
 Step("OverlayManager: hide, then show the launcher", () =>
 {
-    // Visibility's constants are instances of a Java enum, which only Java makes: here two new
-    // Java objects of that class stand for them.
-    var hidden = JniRecorder.NewObject<Intercom.Visibility>("io/intercom/android/sdk/Intercom$Visibility");
-    var shown = JniRecorder.NewObject<Intercom.Visibility>("io/intercom/android/sdk/Intercom$Visibility");
     var overlay = injector.OverlayManager;
-    overlay.SetLauncherVisibility(hidden);
-    overlay.SetLauncherVisibility(shown);
+    overlay.SetLauncherVisibility(Intercom.Visibility.Gone);
+    overlay.SetLauncherVisibility(Intercom.Visibility.Visible);
 });
 Step("Push: a message arrives", () => new IntercomPushBroadcastReceiver().OnReceive(app, new Intent()));
 Step("DeviceData and a utility", () =>

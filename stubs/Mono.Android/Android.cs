@@ -1,5 +1,6 @@
 // Stand-in for Mono.Android (Android and its Java bridge), written from the calls the Intercom
-// binding makes: the Android types its signatures name, with the constructors it calls.
+// binding makes: the Android types its signatures name, with the constructors it calls, and the
+// invokers that wrap the Java-made Context, Spanned and AnimatorListener its callbacks receive.
 using System;
 using Android.Runtime;
 
@@ -26,6 +27,12 @@ namespace Android.Content
     {
         protected Context() { }
         protected Context(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
+    [Register("android/content/Context", DoNotGenerateAcw = true)]
+    internal class ContextInvoker : Context
+    {
+        public ContextInvoker(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 
     [Register("android/content/Intent", DoNotGenerateAcw = true)]
@@ -86,6 +93,12 @@ namespace Android.Text
     public interface ISpanned : IJavaObject
     {
     }
+
+    [Register("android/text/Spanned", DoNotGenerateAcw = true)]
+    internal class ISpannedInvoker : Java.Lang.Object, ISpanned
+    {
+        public ISpannedInvoker(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
+    }
 }
 
 namespace Android.Util
@@ -124,6 +137,12 @@ namespace Android.Animation
         [Register("android/animation/Animator$AnimatorListener")]
         public interface IAnimatorListener : IJavaObject
         {
+        }
+
+        [Register("android/animation/Animator$AnimatorListener", DoNotGenerateAcw = true)]
+        internal class IAnimatorListenerInvoker : Java.Lang.Object, IAnimatorListener
+        {
+            public IAnimatorListenerInvoker(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
         }
     }
 }

@@ -75,8 +75,8 @@ namespace Android.Runtime
     /// <summary>
     /// JNI over JniRecorder. A Java object made here (AllocObject in StartCreateInstance) has the
     /// class it was made as; its constructor is recorded when it runs (FinishCreateInstance). Calls
-    /// are recorded with their arguments; an object result is a fresh object of the signature's
-    /// return class, any other result 0 or false. No class hierarchy is known: an object is an
+    /// are recorded with their arguments, and so are static field reads; an object result is a fresh
+    /// object of the signature's return (or field) class, any other result 0 or false. No class hierarchy is known: an object is an
     /// instance only of the class it was made as. References live as long as the process, so a
     /// deleted local reference still reads back.
     /// </summary>
@@ -93,6 +93,9 @@ namespace Android.Runtime
 
         public static IntPtr GetMethodID(IntPtr kls, string name, string signature) => JniRecorder.MethodId(kls, name, signature);
         public static IntPtr GetStaticMethodID(IntPtr jclass, string name, string sig) => JniRecorder.MethodId(jclass, name, sig);
+        public static IntPtr GetStaticFieldID(IntPtr jclass, string name, string sig) => JniRecorder.MethodId(jclass, name, sig);
+
+        public static IntPtr GetStaticObjectField(IntPtr jclass, IntPtr jfieldID) => JniRecorder.ReadStatic(jfieldID);
 
         public static IntPtr StartCreateInstance(Type type, string jniCtorSignature, params JValue[] constructorParameters) =>
             JniRecorder.NewObject(JniRecorder.JavaName(type));

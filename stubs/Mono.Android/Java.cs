@@ -67,9 +67,15 @@ namespace Java.Lang
         protected Enum(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 
+    /// <summary>A Java exception: its peer wraps the Java object, as a callback's onFailure receives it.</summary>
     [Register("java/lang/Throwable", DoNotGenerateAcw = true)]
-    public class Throwable : Exception
+    public class Throwable : Exception, IJavaObject
     {
+        public Throwable(IntPtr handle, JniHandleOwnership transfer) { Handle = handle; }
+
+        public IntPtr Handle { get; }
+
+        public void Dispose() { }
     }
 
     [Register("java/lang/Cloneable")]
@@ -117,5 +123,40 @@ namespace Java.Interop
         public JavaTypeParametersAttribute(string[] typeParameters) { TypeParameters = typeParameters; }
 
         public string[] TypeParameters { get; }
+    }
+
+    /// <summary>
+    /// A bound view's events: one implementor of its Java listener carries the handlers of all of
+    /// them. The first handler makes it and sets it as the listener; once the last is removed, the
+    /// listener is unset and the implementor dropped.
+    /// </summary>
+    public static class EventHelper
+    {
+        public static void AddEventHandler<TInterface, TImplementor>(ref WeakReference implementor,
+            Func<TImplementor> creator, Action<TInterface> setListener, Action<TImplementor> add)
+            where TImplementor : Java.Lang.Object, TInterface
+        {
+            if (!(implementor?.Target is TImplementor impl))
+            {
+                impl = creator();
+                implementor = new WeakReference(impl);
+                setListener(impl);
+            }
+            add(impl);
+        }
+
+        public static void RemoveEventHandler<TInterface, TImplementor>(ref WeakReference implementor,
+            Func<TImplementor, bool> empty, Action<TInterface> unsetListener, Action<TImplementor> remove)
+            where TImplementor : Java.Lang.Object, TInterface
+        {
+            if (!(implementor?.Target is TImplementor impl))
+                return;
+            remove(impl);
+            if (empty(impl))
+            {
+                unsetListener(impl);
+                implementor = null;
+            }
+        }
     }
 }

@@ -1,6 +1,6 @@
 // Stand-in for Mono.Android (Android and its Java bridge), written from the calls the Intercom
 // binding makes. JniRecorder is not a Mono.Android type: it is the Java side of the stand-in,
-// which the tests and the example read.
+// which the tests and the example read, and through which the tests call as Java does.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -11,8 +11,8 @@ namespace Android.Runtime
 {
     /// <summary>
     /// The Java objects JNIEnv made (each with its class and, for strings, lists and maps, what it
-    /// was made from), the method IDs it handed out, and every Java method or constructor called,
-    /// in order.
+    /// was made from), the method and field IDs it handed out, and every Java method or
+    /// constructor called and static field read, in order.
     /// </summary>
     public static class JniRecorder
     {
@@ -33,6 +33,21 @@ namespace Android.Runtime
         /// <summary>A new Java object of that class, as Java code would hand one over, and its managed peer.</summary>
         public static T NewObject<T>(string className) where T : class, IJavaObject =>
             Java.Lang.Object.GetObject<T>(NewObject(className), JniHandleOwnership.TransferLocalRef);
+
+        /// <summary>
+        /// Java calling a method of an interface that a managed object implements: as the runtime
+        /// registers it, the native method its Register connector names (handler, invoker type,
+        /// assembly) gets the JNI environment, the object and the arguments' handles.
+        /// </summary>
+        public static void CallFromJava(IntPtr instance, string method, params IntPtr[] args)
+        {
+            var peer = Java.Lang.Object.GetObject<Java.Lang.Object>(instance, JniHandleOwnership.DoNotTransfer);
+            var connector = peer.GetType().GetInterfaces().SelectMany(i => i.GetMethods())
+                .Select(m => m.GetCustomAttribute<RegisterAttribute>()).First(r => r?.Name == method).Connector.Split(':');
+            var handler = (Delegate)Type.GetType(connector[1].Replace('/', '+'), true)
+                .GetMethod(connector[0], BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+            handler.DynamicInvoke(new object[] { IntPtr.Zero, instance }.Concat(args.Cast<object>()).ToArray());
+        }
 
         internal static IntPtr NewObject(string className, object value = null)
         {
@@ -74,6 +89,14 @@ namespace Android.Runtime
                 : result[0] == '[' ? NewObject(result) : IntPtr.Zero;
         }
 
+        /// <summary>Records the read of a static object field and returns a fresh object of its class.</summary>
+        internal static IntPtr ReadStatic(IntPtr field)
+        {
+            var f = methods[field];
+            Calls.Add(new JniCall(f.Class, f.Method, f.Signature, IntPtr.Zero, new object[0]));
+            return NewObject(f.Signature.Substring(1, f.Signature.Length - 2));
+        }
+
         internal static void Record(IntPtr instance, string cls, string name, string signature, JValue[] args)
         {
             var kinds = new List<char>();
@@ -102,7 +125,10 @@ namespace Android.Runtime
         }
     }
 
-    /// <summary>One Java method or constructor (&lt;init&gt;) call; Instance is zero for a static one.</summary>
+    /// <summary>
+    /// One Java method or constructor (&lt;init&gt;) call, or static field read (shown as
+    /// class.FIELD:type); Instance is zero for a static one.
+    /// </summary>
     public sealed class JniCall
     {
         internal JniCall(string cls, string method, string signature, IntPtr instance, object[] args)
@@ -121,7 +147,7 @@ namespace Android.Runtime
         public IReadOnlyList<object> Args { get; }
 
         public override string ToString() =>
-            Class + "." + Method + Signature
+            Class + "." + Method + (Signature[0] == '(' ? "" : ":") + Signature
             + (Args.Count > 0 ? " (" + string.Join(", ", Args.Select(Format)) + ")" : "")
             + (Instance != IntPtr.Zero ? " on " + JniRecorder.Describe(Instance) : "");
 

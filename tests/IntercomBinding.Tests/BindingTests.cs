@@ -13,6 +13,7 @@ using IO.Intercom.Android.Sdk.Overlay;
 using IO.Intercom.Android.Sdk.Push;
 using IO.Intercom.Android.Sdk.User;
 using IO.Intercom.Android.Sdk.Utilities;
+using IO.Intercom.Retrofit2;
 using Xunit;
 using SdkApi = IO.Intercom.Android.Sdk.Api.Api;
 
@@ -21,6 +22,15 @@ namespace IntercomBinding.Tests
     public class SubInjector : Injector
     {
         public SubInjector(Application app, AppIdentity appIdentity, UserIdentity user) : base(app, appIdentity, user) { }
+    }
+
+    public class Callback : Java.Lang.Object, ICallback
+    {
+        public (ICall, Response) Received;
+
+        public void OnResponse(ICall p0, Response p1) => Received = (p0, p1);
+
+        public void OnFailure(ICall p0, Java.Lang.Throwable p1) { }
     }
 
     /// <summary>
@@ -56,6 +66,21 @@ namespace IntercomBinding.Tests
                 $"io/intercom/android/sdk/Injector.getAppIdentity()Lio/intercom/android/sdk/identity/AppIdentity; on {D(injector)}",
                 $"io/intercom/android/sdk/Injector.getUserIdentity()Lio/intercom/android/sdk/identity/UserIdentity; on {D(injector)}",
                 $"IntercomBinding/Tests/SubInjector.<init>(Landroid/app/Application;Lio/intercom/android/sdk/identity/AppIdentity;Lio/intercom/android/sdk/identity/UserIdentity;)V ({D(app)}, {D(appIdentity)}, {D(user)}) on {D(sub)}");
+        }
+
+        [Fact]
+        public void JavaMadeInterfaces()
+        {
+            var injector = Injector.Init(app);
+            var call = Java<ICall>("io/intercom/retrofit2/Call");
+            var response = Java<Response>("io/intercom/retrofit2/Response");
+            var callback = new Callback();
+
+            var time = injector.TimeProvider;
+            JniRecorder.CallFromJava(callback.Handle, "onResponse", call.Handle, response.Handle);
+
+            Assert.Equal("io/intercom/android/sdk/commons/utilities/TimeProvider", JniRecorder.ClassOf(time.Handle));
+            Assert.Equal((call, response), callback.Received);
         }
 
         [Fact]
@@ -114,14 +139,17 @@ namespace IntercomBinding.Tests
         public void Overlay()
         {
             var overlay = Java<OverlayManager>("io/intercom/android/sdk/overlay/OverlayManager");
-            var visibility = Java<Intercom.Visibility>("io/intercom/android/sdk/Intercom$Visibility");
+            var gone = Intercom.Visibility.Gone;
+            var visible = Intercom.Visibility.Visible;
 
-            overlay.SetLauncherVisibility(visibility);
-            overlay.SetInAppNotificationVisibility(visibility);
+            overlay.SetLauncherVisibility(gone);
+            overlay.SetInAppNotificationVisibility(visible);
 
             AssertCalls(
-                $"io/intercom/android/sdk/overlay/OverlayManager.setLauncherVisibility(Lio/intercom/android/sdk/Intercom$Visibility;)V ({D(visibility)}) on {D(overlay)}",
-                $"io/intercom/android/sdk/overlay/OverlayManager.setInAppNotificationVisibility(Lio/intercom/android/sdk/Intercom$Visibility;)V ({D(visibility)}) on {D(overlay)}");
+                "io/intercom/android/sdk/Intercom$Visibility.GONE:Lio/intercom/android/sdk/Intercom$Visibility;",
+                "io/intercom/android/sdk/Intercom$Visibility.VISIBLE:Lio/intercom/android/sdk/Intercom$Visibility;",
+                $"io/intercom/android/sdk/overlay/OverlayManager.setLauncherVisibility(Lio/intercom/android/sdk/Intercom$Visibility;)V ({D(gone)}) on {D(overlay)}",
+                $"io/intercom/android/sdk/overlay/OverlayManager.setInAppNotificationVisibility(Lio/intercom/android/sdk/Intercom$Visibility;)V ({D(visible)}) on {D(overlay)}");
         }
 
         [Fact]
@@ -141,6 +169,23 @@ namespace IntercomBinding.Tests
                 $"io/intercom/android/sdk/conversation/ComposerInputView.setConversationId(Ljava/lang/String;)V (\"conversation-9\") on {D(composer)}",
                 $"io/intercom/android/sdk/conversation/ComposerInputView.setListener(Lio/intercom/android/sdk/conversation/ComposerInputView$Listener;)V ({D(listener)}) on {D(composer)}",
                 $"io/intercom/android/sdk/conversation/ComposerInputView.onClick(Landroid/view/View;)V ({D(composer)}) on {D(composer)}");
+        }
+
+        [Fact]
+        public void ComposerSendButtonEvent()
+        {
+            var composer = new ComposerInputView(app, null);
+            object sender = null;
+
+            composer.SendButtonPressed += (s, e) => sender = s;
+            var listener = (System.IntPtr)JniRecorder.Calls.Last().Args[0];
+            JniRecorder.CallFromJava(listener, "onSendButtonPressed");
+
+            Assert.Same(composer, sender);
+            AssertCalls(
+                $"io/intercom/android/sdk/conversation/ComposerInputView.<init>(Landroid/content/Context;Landroid/util/AttributeSet;)V ({D(app)}, null) on {D(composer)}",
+                $"mono/io/intercom/android/sdk/conversation/ComposerInputView_ListenerImplementor.<init>()V on {JniRecorder.Describe(listener)}",
+                $"io/intercom/android/sdk/conversation/ComposerInputView.setListener(Lio/intercom/android/sdk/conversation/ComposerInputView$Listener;)V ({JniRecorder.Describe(listener)}) on {D(composer)}");
         }
 
         [Fact]

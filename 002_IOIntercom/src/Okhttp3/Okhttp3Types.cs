@@ -42,7 +42,22 @@ namespace IO.Intercom.Okhttp3
 	}
 
 	// Api.GetVideo's callback; nothing in the binding calls its members.
-	[Register ("io/intercom/okhttp3/Callback")]
+	[Register ("io/intercom/okhttp3/Callback", "", "IO.Intercom.Okhttp3.ICallbackInvoker")]
 	public interface ICallback : IJavaObject {
+	}
+
+	[Register ("io/intercom/okhttp3/Callback", DoNotGenerateAcw=true)]
+	internal class ICallbackInvoker : global::Java.Lang.Object, ICallback {
+		static IntPtr java_class_ref = JNIEnv.FindClass ("io/intercom/okhttp3/Callback");
+
+		public ICallbackInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer) {}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "io.intercom.okhttp3.Callback"));
+			return handle;
+		}
 	}
 }

@@ -42,9 +42,22 @@ namespace IO.Intercom.Android.Sdk.Push {
 }
 
 namespace IO.Intercom.Android.Sdk.Commons.Utilities {
-	// Bound without an invoker, so Injector.TimeProvider can only hand back a managed
-	// implementation.
-	[Register ("io/intercom/android/sdk/commons/utilities/TimeProvider")]
+	[Register ("io/intercom/android/sdk/commons/utilities/TimeProvider", "", "IO.Intercom.Android.Sdk.Commons.Utilities.ITimeProviderInvoker")]
 	public interface ITimeProvider : IJavaObject {
+	}
+
+	[Register ("io/intercom/android/sdk/commons/utilities/TimeProvider", DoNotGenerateAcw=true)]
+	internal class ITimeProviderInvoker : global::Java.Lang.Object, ITimeProvider {
+		static IntPtr java_class_ref = JNIEnv.FindClass ("io/intercom/android/sdk/commons/utilities/TimeProvider");
+
+		public ITimeProviderInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer) {}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "io.intercom.android.sdk.commons.utilities.TimeProvider"));
+			return handle;
+		}
 	}
 }

@@ -18,8 +18,23 @@ namespace IO.Intercom.Android.Sdk.Blocks {
 }
 
 namespace IO.Intercom.Android.Sdk.Conversation {
-	[Register ("io/intercom/android/sdk/conversation/UploadProgressListener")]
+	[Register ("io/intercom/android/sdk/conversation/UploadProgressListener", "", "IO.Intercom.Android.Sdk.Conversation.IUploadProgressListenerInvoker")]
 	public interface IUploadProgressListener : IJavaObject {
+	}
+
+	[Register ("io/intercom/android/sdk/conversation/UploadProgressListener", DoNotGenerateAcw=true)]
+	internal class IUploadProgressListenerInvoker : global::Java.Lang.Object, IUploadProgressListener {
+		static IntPtr java_class_ref = JNIEnv.FindClass ("io/intercom/android/sdk/conversation/UploadProgressListener");
+
+		public IUploadProgressListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer) {}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "io.intercom.android.sdk.conversation.UploadProgressListener"));
+			return handle;
+		}
 	}
 }
 

@@ -414,11 +414,57 @@ namespace IO.Intercom.Android.Sdk.Conversation
         // as there is no way to declare a nexted interface, add nested interfaces separately here.
         //
 
+        WeakReference weak_implementor_SetListener;
+
         private IListenerImplementor __CreateIListenerImplementor()
         {
             // This is passed as the sender, so the Send and Upload handlers see the
             // ComposerInputView as their sender.
             return new IListenerImplementor(this);
+        }
+
+        /// <summary>
+        /// Both events share one implementor: the first handler makes it and sets it as the
+        /// listener, and removing the last handler of either event unsets it.
+        /// </summary>
+        public event EventHandler SendButtonPressed
+        {
+            add
+            {
+                global::Java.Interop.EventHelper.AddEventHandler<IListener, IListenerImplementor>(
+                        ref weak_implementor_SetListener,
+                        __CreateIListenerImplementor,
+                        SetListener,
+                        __h => __h.OnSendButtonPressedHandler += value);
+            }
+            remove
+            {
+                global::Java.Interop.EventHelper.RemoveEventHandler<IListener, IListenerImplementor>(
+                        ref weak_implementor_SetListener,
+                        IListenerImplementor.__IsEmpty,
+                        __v => SetListener(null),
+                        __h => __h.OnSendButtonPressedHandler -= value);
+            }
+        }
+
+        public event EventHandler UploadButtonPressed
+        {
+            add
+            {
+                global::Java.Interop.EventHelper.AddEventHandler<IListener, IListenerImplementor>(
+                        ref weak_implementor_SetListener,
+                        __CreateIListenerImplementor,
+                        SetListener,
+                        __h => __h.OnUploadButtonPressedHandler += value);
+            }
+            remove
+            {
+                global::Java.Interop.EventHelper.RemoveEventHandler<IListener, IListenerImplementor>(
+                        ref weak_implementor_SetListener,
+                        IListenerImplementor.__IsEmpty,
+                        __v => SetListener(null),
+                        __h => __h.OnUploadButtonPressedHandler -= value);
+            }
         }
 
         [Register("io/intercom/android/sdk/conversation/ComposerInputView$Listener", DoNotGenerateAcw = true)]

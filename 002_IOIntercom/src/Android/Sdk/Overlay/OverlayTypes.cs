@@ -15,10 +15,31 @@ namespace IO.Intercom.Android.Sdk {
 	public class Intercom : global::Java.Lang.Object {
 		protected Intercom (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		// A Java enum, so its constants are instances that only Java makes.
+		// A Java enum, so its constants are instances that only Java makes: each property reads the
+		// enum's static field of that name.
 		[Register ("io/intercom/android/sdk/Intercom$Visibility", DoNotGenerateAcw=true)]
 		public sealed class Visibility : global::Java.Lang.Enum {
+			static IntPtr class_ref = JNIEnv.FindClass ("io/intercom/android/sdk/Intercom$Visibility");
+
 			internal Visibility (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+			static IntPtr GONE_jfieldId;
+			public static Visibility Gone {
+				get { return Constant (ref GONE_jfieldId, "GONE"); }
+			}
+
+			static IntPtr VISIBLE_jfieldId;
+			public static Visibility Visible {
+				get { return Constant (ref VISIBLE_jfieldId, "VISIBLE"); }
+			}
+
+			// The field ID is looked up once; the constant is read on each call.
+			static Visibility Constant (ref IntPtr id, string name)
+			{
+				if (id == IntPtr.Zero)
+					id = JNIEnv.GetStaticFieldID (class_ref, name, "Lio/intercom/android/sdk/Intercom$Visibility;");
+				return global::Java.Lang.Object.GetObject<Visibility> (JNIEnv.GetStaticObjectField (class_ref, id), JniHandleOwnership.TransferLocalRef);
+			}
 		}
 	}
 }
