@@ -1,4 +1,5 @@
 using System.IO;
+using Android.Runtime;
 using App.Forms;
 using App.Forms.Services;
 using App.Module.Base.UI.Services;
@@ -21,6 +22,17 @@ namespace App.Tests
             Assert.False(AppState.Instance.Activated);
             var credentials = DependencyService.Get<CredentialsService>();
             Assert.Equal(("anna@example.com", "anna-pass"), (credentials.UserName, credentials.Password));
+        }
+
+        [Fact]
+        public void SignInLogsTheEmailThroughTheIntercomBinding()
+        {
+            JniRecorder.Calls.Clear();
+
+            SignIn();
+
+            Assert.Contains(JniRecorder.Calls, call => call.ToString().StartsWith(
+                "io/intercom/android/sdk/api/Api.logEvent(Ljava/lang/String;Ljava/util/Map;)V (\"qaqc\", {\"email\": \"anna@example.com\"})"));
         }
 
         [Fact]

@@ -26,6 +26,9 @@ namespace App.Module.Base.Services
                     eventAttributes.Add(pair.Key, pair.Value);
                 }
             }
+#if __ANDROID__
+            IO.Intercom.Android.Sdk.Injector.Get().Api.LogEvent(appName, eventAttributes);
+#endif
         }
 
         public static void Login(string appName, string email)
