@@ -29,7 +29,7 @@ namespace Android.Runtime
         public JValue(IJavaObject value) { Value = (long)(value?.Handle ?? IntPtr.Zero); }
     }
 
-    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Field, Inherited = false)]
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Field | AttributeTargets.Property, Inherited = false)]
     public sealed class RegisterAttribute : Attribute
     {
         public RegisterAttribute(string name) { Name = name; }
@@ -75,10 +75,10 @@ namespace Android.Runtime
     /// <summary>
     /// JNI over JniRecorder. A Java object made here (AllocObject in StartCreateInstance) has the
     /// class it was made as; its constructor is recorded when it runs (FinishCreateInstance). Calls
-    /// are recorded with their arguments, and so are static field reads; an object result is a fresh
-    /// object of the signature's return (or field) class, any other result 0 or false. No class hierarchy is known: an object is an
-    /// instance only of the class it was made as. References live as long as the process, so a
-    /// deleted local reference still reads back.
+    /// are recorded with their arguments, and so are static field reads; an object result is a
+    /// fresh object of the signature's return (or field) class, any other result 0 or false. No
+    /// class hierarchy is known: an object is an instance only of the class it was made as.
+    /// References live as long as the process, so a deleted local reference still reads back.
     /// </summary>
     public static class JNIEnv
     {

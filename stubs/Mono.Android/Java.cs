@@ -1,7 +1,7 @@
 // Stand-in for Mono.Android (Android and its Java bridge), written from the calls the Intercom
 // binding makes: the Java.* types it derives from or names in its signatures.
 using System;
-using System.Collections.Generic;
+using System.Collections.Concurrent;
 using System.Reflection;
 using Android.Runtime;
 
@@ -15,7 +15,7 @@ namespace Java.Lang
     [Register("java/lang/Object", DoNotGenerateAcw = true)]
     public class Object : IJavaObject
     {
-        static readonly Dictionary<IntPtr, Object> peers = new Dictionary<IntPtr, Object>();
+        static readonly ConcurrentDictionary<IntPtr, Object> peers = new ConcurrentDictionary<IntPtr, Object>();
 
         /// <summary>A managed object of a Java type makes its Java object of that type.</summary>
         public Object()

@@ -3,22 +3,25 @@
 // which the tests and the example read, and through which the tests call as Java does.
 using System;
 using System.Collections;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 
 namespace Android.Runtime
 {
     /// <summary>
     /// The Java objects JNIEnv made (each with its class and, for strings, lists and maps, what it
     /// was made from), the method and field IDs it handed out, and every Java method or
-    /// constructor called and static field read, in order.
+    /// constructor called and static field read, in order. Java may be called from any thread, as
+    /// the app's timers do.
     /// </summary>
     public static class JniRecorder
     {
-        static readonly Dictionary<IntPtr, KeyValuePair<string, object>> objects = new Dictionary<IntPtr, KeyValuePair<string, object>>();
-        static readonly Dictionary<IntPtr, JniCall> methods = new Dictionary<IntPtr, JniCall>();
-        static readonly Dictionary<string, IntPtr> classes = new Dictionary<string, IntPtr>();
+        static readonly ConcurrentDictionary<IntPtr, KeyValuePair<string, object>> objects = new ConcurrentDictionary<IntPtr, KeyValuePair<string, object>>();
+        static readonly ConcurrentDictionary<IntPtr, JniCall> methods = new ConcurrentDictionary<IntPtr, JniCall>();
+        static readonly ConcurrentDictionary<string, IntPtr> classes = new ConcurrentDictionary<string, IntPtr>();
         static long lastHandle = 0x1000;
 
         public static List<JniCall> Calls { get; } = new List<JniCall>();
@@ -51,17 +54,12 @@ namespace Android.Runtime
 
         internal static IntPtr NewObject(string className, object value = null)
         {
-            var handle = new IntPtr(++lastHandle);
+            var handle = new IntPtr(Interlocked.Increment(ref lastHandle));
             objects[handle] = new KeyValuePair<string, object>(className, value);
             return handle;
         }
 
-        internal static IntPtr FindClass(string name)
-        {
-            if (!classes.TryGetValue(name, out var handle))
-                classes[name] = handle = NewObject("java/lang/Class", name);
-            return handle;
-        }
+        internal static IntPtr FindClass(string name) => classes.GetOrAdd(name, n => NewObject("java/lang/Class", n));
 
         internal static string NameOf(IntPtr jclass) => ValueOf(jclass) as string;
 
@@ -71,7 +69,7 @@ namespace Android.Runtime
 
         internal static IntPtr MethodId(IntPtr jclass, string name, string signature)
         {
-            var id = new IntPtr(++lastHandle);
+            var id = new IntPtr(Interlocked.Increment(ref lastHandle));
             methods[id] = new JniCall(NameOf(jclass), name, signature, IntPtr.Zero, null);
             return id;
         }
@@ -93,7 +91,8 @@ namespace Android.Runtime
         internal static IntPtr ReadStatic(IntPtr field)
         {
             var f = methods[field];
-            Calls.Add(new JniCall(f.Class, f.Method, f.Signature, IntPtr.Zero, new object[0]));
+            lock (Calls)
+                Calls.Add(new JniCall(f.Class, f.Method, f.Signature, IntPtr.Zero, new object[0]));
             return NewObject(f.Signature.Substring(1, f.Signature.Length - 2));
         }
 
@@ -108,7 +107,8 @@ namespace Android.Runtime
                 if (signature[i] == 'L')
                     i = signature.IndexOf(';', i);
             }
-            Calls.Add(new JniCall(cls, name, signature, instance, args.Select((a, i) => Decode(kinds[i], a)).ToArray()));
+            lock (Calls)
+                Calls.Add(new JniCall(cls, name, signature, instance, args.Select((a, i) => Decode(kinds[i], a)).ToArray()));
         }
 
         /// <summary>int, long and bool by the signature; strings, lists and maps as made; other objects as their handle.</summary>

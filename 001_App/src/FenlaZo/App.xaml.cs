@@ -21,9 +21,6 @@ namespace App.FenlaZo
             RegisterServices();
 
             IntercomService.Enabled = true;
-#if __ANDROID__
-            IO.Intercom.Android.Sdk.Injector.Init((Android.App.Application)Android.App.Application.Context);
-#endif
 
             FormsModule.Instance.Init();
 

@@ -24,11 +24,13 @@ namespace IO.Intercom.Android.Sdk {
 			internal Visibility (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 			static IntPtr GONE_jfieldId;
+			[Register ("GONE")]
 			public static Visibility Gone {
 				get { return Constant (ref GONE_jfieldId, "GONE"); }
 			}
 
 			static IntPtr VISIBLE_jfieldId;
+			[Register ("VISIBLE")]
 			public static Visibility Visible {
 				get { return Constant (ref VISIBLE_jfieldId, "VISIBLE"); }
 			}
