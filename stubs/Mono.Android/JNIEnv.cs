@@ -29,7 +29,7 @@ namespace Android.Runtime
         public JValue(IJavaObject value) { Value = (long)(value?.Handle ?? IntPtr.Zero); }
     }
 
-    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Field, Inherited = false)]
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Field | AttributeTargets.Property, Inherited = false)]
     public sealed class RegisterAttribute : Attribute
     {
         public RegisterAttribute(string name) { Name = name; }
@@ -75,10 +75,10 @@ namespace Android.Runtime
     /// <summary>
     /// JNI over JniRecorder. A Java object made here (AllocObject in StartCreateInstance) has the
     /// class it was made as; its constructor is recorded when it runs (FinishCreateInstance). Calls
-    /// are recorded with their arguments; an object result is a fresh object of the signature's
-    /// return class, any other result 0 or false. No class hierarchy is known: an object is an
-    /// instance only of the class it was made as. References live as long as the process, so a
-    /// deleted local reference still reads back.
+    /// are recorded with their arguments, and so are static field reads; an object result is a
+    /// fresh object of the signature's return (or field) class, any other result 0 or false. No
+    /// class hierarchy is known: an object is an instance only of the class it was made as.
+    /// References live as long as the process, so a deleted local reference still reads back.
     /// </summary>
     public static class JNIEnv
     {
@@ -93,6 +93,9 @@ namespace Android.Runtime
 
         public static IntPtr GetMethodID(IntPtr kls, string name, string signature) => JniRecorder.MethodId(kls, name, signature);
         public static IntPtr GetStaticMethodID(IntPtr jclass, string name, string sig) => JniRecorder.MethodId(jclass, name, sig);
+        public static IntPtr GetStaticFieldID(IntPtr jclass, string name, string sig) => JniRecorder.MethodId(jclass, name, sig);
+
+        public static IntPtr GetStaticObjectField(IntPtr jclass, IntPtr jfieldID) => JniRecorder.ReadStatic(jfieldID);
 
         public static IntPtr StartCreateInstance(Type type, string jniCtorSignature, params JValue[] constructorParameters) =>
             JniRecorder.NewObject(JniRecorder.JavaName(type));
