@@ -86,6 +86,11 @@ namespace Android.Content
             return this;
         }
 
+        /// <summary>
+        /// Adds to the flags, as Android's AddFlags does.
+        /// </summary>
+        public Intent AddFlags(ActivityFlags flags) => SetFlags(Flags | flags);
+
         public Intent PutExtra(string name, Android.Net.Uri value) => Put(name, value);
 
         public Intent PutExtra(string name, string value) => Put(name, value);

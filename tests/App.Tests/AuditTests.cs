@@ -65,8 +65,13 @@ namespace App.Tests
         public void ExportSharesAPdfAndAnExcelFileOfTheAudit()
         {
             OpenAudit("ware");
+            Android.Content.Intent shared = null;
+            System.Action<Android.Content.Intent> started = intent => shared = intent;
+            Android.Content.Context.ActivityStarted += started;
 
             var screen = Phone.Do("tap 2");
+            Android.Content.Context.ActivityStarted -= started;
+            Assert.Equal(Android.Content.ActivityFlags.GrantReadUriPermission | Android.Content.ActivityFlags.ClearTop | Android.Content.ActivityFlags.NewTask, shared.Flags);
             Assert.Contains("[share] QAQC Auditor: Audit Export", screen);
             Assert.Contains("type: application/pdf", screen);
             Assert.Contains("Warehouse 3", PdfReader.Open(SharedFile).Info.Title);

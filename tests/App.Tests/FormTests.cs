@@ -114,6 +114,7 @@ namespace App.Tests
 
             OpenTemplate("Daily Site Check", Phone.Do("back"));
 
+            Assert.Equal(System.DateTime.Today, DependencyService.Get<DbAuditService>().GetAll().Single().CreationDate.Date);
             var audits = Directory.GetDirectories(Path.Combine(Documents, "Audits"));
             Assert.Single(audits);
             Assert.True(File.Exists(Path.Combine(audits[0], "form.xml")));
@@ -147,6 +148,8 @@ namespace App.Tests
             Phone.Do("tap 28");
             Phone.Do("type 50 Rust on gate");
             Phone.Do("pick 52 1");
+            Phone.Do("time 60 14:05");
+            Phone.Do("date 62 2026-12-10");
 
             var screen = OpenTemplate("Full Inspection", Phone.Do("back"));
 
@@ -156,6 +159,8 @@ namespace App.Tests
             Assert.Contains("(Fail) #FFCC2900", screen);
             Assert.Contains("entry: Rust on gate", screen);
             Assert.Contains("picker Shift: Afternoon", screen);
+            Assert.Contains("[60] time: 14:05", screen);
+            Assert.Contains("[62] date: 2026-12-10", screen);
             Assert.Contains("row: Failed questions / [66] entry: 2", screen);
             Assert.Contains("row: Failed sections / [68] entry: 5", screen);
             Assert.Single(Directory.GetDirectories(Path.Combine(Documents, "Audits")));

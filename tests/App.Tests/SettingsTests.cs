@@ -117,6 +117,12 @@ namespace App.Tests
             var screen = Phone.Do("answer Yes");
             Assert.Contains("[2] row: picture: location_row_icon / Warehouse 3 / Location", screen);
             Assert.Equal(new[] { "Warehouse 3", "Gate House" }, Store.Locations.Select(l => l.Name));
+
+            Phone.Do("row 3");
+            Store.Locations.RemoveAll(l => l.Name == "Gate House");
+            Phone.Do("type 1 Gate Lodge");
+            Assert.Contains("[alert] Alert: No such location.", Phone.Do("toolbar Save"));
+            Assert.Contains("[1] entry: Gate Lodge", Phone.Do("answer Ok"));
         }
 
         [Fact]

@@ -17,6 +17,11 @@ namespace IO.Intercom.Android.Sdk {
 		unsafe protected Injector (global::Android.App.Application p0, global::IO.Intercom.Android.Sdk.Identity.AppIdentity p1, global::IO.Intercom.Android.Sdk.Identity.UserIdentity p2)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
+			// An existing handle means the Java object was already made, so constructing again
+			// would leak one.
+			if (Handle != IntPtr.Zero)
+				return;
+
 			// Null arguments become a zero handle here, which the Java constructor receives as
 			// null.
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);

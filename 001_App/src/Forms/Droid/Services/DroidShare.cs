@@ -34,7 +34,7 @@ namespace App.Forms.Droid.Services
                     mimeType = "image/png";
                     break;
                 default:
-                    mimeType = "application/octetstream";
+                    mimeType = "application/octet-stream";
                     break;
             }
             // The destination name is fixed per extension, so each share replaces the previous copy of
@@ -56,8 +56,8 @@ namespace App.Forms.Droid.Services
             
             var chooserIntent = Intent.CreateChooser(intent, title ?? string.Empty);
             chooserIntent.SetFlags(ActivityFlags.GrantReadUriPermission);
-            chooserIntent.SetFlags(ActivityFlags.ClearTop);
-            chooserIntent.SetFlags(ActivityFlags.NewTask);
+            chooserIntent.AddFlags(ActivityFlags.ClearTop);
+            chooserIntent.AddFlags(ActivityFlags.NewTask);
             _context.StartActivity(chooserIntent);
             // The task completes as soon as the chooser starts. It does not wait for the user to
             // pick an app.

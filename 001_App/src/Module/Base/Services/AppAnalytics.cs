@@ -15,6 +15,7 @@ namespace App.Module.Base.Services
 
         static Timer _searchEventTimer;
         static string _searchValue;
+        static string _searchEventName;
 
         static AppAnalytics()
         {
@@ -115,6 +116,7 @@ namespace App.Module.Base.Services
             }
 
             _searchValue = searchValue;
+            _searchEventName = eventName;
             if (_searchEventTimer == null)
             {
                 //Start 3 sec timer to report search keyword
@@ -126,7 +128,7 @@ namespace App.Module.Base.Services
                         {"value", _searchValue}
                     };
 
-                    AppAnalytics.TrackEvent(eventName, properties);
+                    AppAnalytics.TrackEvent(_searchEventName, properties);
                     Console.WriteLine("SearchEvent " + _searchValue);
                     _searchEventTimer.Enabled = false;
                 };

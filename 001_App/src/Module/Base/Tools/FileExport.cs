@@ -36,7 +36,7 @@ namespace App.Module.Base.Tools
                     mimeType = "image/png";
                     break;
                 default:
-                    mimeType = "application/octetstream";
+                    mimeType = "application/octet-stream";
                     break;
             }
 
@@ -56,13 +56,13 @@ namespace App.Module.Base.Tools
             shareIntent.PutExtra(Intent.ExtraSubject, message ?? String.Empty);
 
             Intent chooserIntent = Intent.CreateChooser(shareIntent, title ?? String.Empty);
-            // Each SetFlags call replaces the previous flags, so only NewTask is in effect when
-            // the chooser starts.
+            // SetFlags replaces the flags and AddFlags adds to them, so all three are in effect
+            // when the chooser starts.
             chooserIntent.SetFlags(ActivityFlags.GrantReadUriPermission);
-            chooserIntent.SetFlags(ActivityFlags.ClearTop);
+            chooserIntent.AddFlags(ActivityFlags.ClearTop);
             // NewTask is required because the activity is started from the application context
             // instead of an Activity.
-            chooserIntent.SetFlags(ActivityFlags.NewTask);
+            chooserIntent.AddFlags(ActivityFlags.NewTask);
 
             _context.StartActivity(chooserIntent);
 

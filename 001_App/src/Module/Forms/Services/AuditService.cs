@@ -95,9 +95,10 @@ namespace App.Module.Forms.Services
                 .Where(a => a.FormId == formModel.Id)
                 .FirstOrDefault();
 
+            // A new row is dated when it is first saved, so GetAll can list the newest first.
             if (dbRecord == null)
             {
-                dbRecord = new DbAuditRecord();
+                dbRecord = new DbAuditRecord { CreationDate = DateTime.Now };
             }
 
             dbRecord.FormId = formModel.Id;

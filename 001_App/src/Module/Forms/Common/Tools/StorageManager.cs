@@ -20,25 +20,20 @@ namespace App.Module.Forms.Common.Tools
 
             lock(locker)
             {
-                // Deleting first matters because OpenOrCreate does not truncate. Without it, a
-                // shorter document would leave the old file's tail behind.
+                // Written whole to a side file first, so a failed save leaves the old file as it
+                // was; the error reaches the caller.
+                var tempPath = filePath + ".tmp";
+                using (var stream = File.Open(tempPath, FileMode.Create, FileAccess.ReadWrite))
+                {
+                    xmlSerializer.Serialize(stream, value);
+                }
+
+                // Deleting first matters because File.Move fails when the destination exists.
                 if (File.Exists(filePath))
                 {
                     File.Delete(filePath);
                 }
-
-                // Serialisation errors are swallowed. The caller is not told, and the file may be
-                // missing or partly written.
-                try
-                {
-                    using (var stream = File.Open(filePath, FileMode.OpenOrCreate, FileAccess.ReadWrite))
-                    {
-                        xmlSerializer.Serialize(stream, value);
-                    }
-                }
-                catch
-                {
-                }
+                File.Move(tempPath, filePath);
             }
         }
 

@@ -51,9 +51,14 @@ namespace App.Module.Forms.Location.ViewModels
                 Identity = IdentityRequestExt.Get(),
                 ItemId = this.LocationModel.Id
             };
-            // The response is not checked; the page closes and the list reloads whatever the
-            // outcome.
+            // A refused or failed delete keeps the page open and says so; otherwise the page
+            // closes and the list reloads.
             var response = await DialogService.RunWithIndicator(string.Empty, Task.Run(() => _locationService.Delete(deleteRequest)));
+            if (response == null || !response.Success)
+            {
+                await DialogService.ShowAlertAsync("Alert", "Something went wrong. Please contact technical support", "Ok");
+                return;
+            }
 
             await this.Navigation.PopAsync();
             this.Close?.Invoke(this, EventArgs.Empty);
@@ -79,6 +84,13 @@ namespace App.Module.Forms.Location.ViewModels
             };
 
             var response  = await  DialogService.RunWithIndicator(string.Empty, Task.Run(() => _locationService.CreateOrEdit(editLocationRequest)));
+            // A refused or failed save keeps the page and its edits open and shows the server's
+            // message, or a generic one when there is none.
+            if (response == null || !response.Success)
+            {
+                await DialogService.ShowAlertAsync("Alert", string.IsNullOrEmpty(response?.Message) ? "Something went wrong. Please contact technical support" : response.Message, "Ok");
+                return;
+            }
             // Pop before raising Close so the list reloads once it is visible again.
             await this.Navigation.PopAsync();
             this.Close?.Invoke(this, EventArgs.Empty);

@@ -98,14 +98,19 @@ namespace App.Module.Forms.Team.ViewModels
             };
 
             // Indicator + Delete
-            await DialogService.RunWithIndicator(
+            var result = await DialogService.RunWithIndicator(
                 "", 
                 Task.Run(() =>
                 {
-                    // The result of the delete is not checked; Close is raised whatever the
-                    // service returns.
                     return _userService.Delete(deleteRequest);
                 }));
+
+            // A refused or failed delete says so and does not raise Close.
+            if (result == null || !result.Success)
+            {
+                await DialogService.ShowAlertAsync("Alert", "Something went wrong. Please contact technical support", "Ok");
+                return;
+            }
 
             Close?.Invoke(this, EventArgs.Empty);
         }

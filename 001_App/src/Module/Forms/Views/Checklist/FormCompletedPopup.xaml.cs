@@ -53,7 +53,7 @@ namespace App.Module.Forms.Views.Checklist
                 return;
             }
 
-            AuditManager.Export(_dbAuditItem.AuditMetadataId, ExportType.Pdf);
+            AuditManager.Export(_dbAuditItem.AuditMetadataId, ExportType.Excel);
         }
 
         private async void OnExportCSV(object sender, EventArgs e)

@@ -52,9 +52,9 @@ namespace App.Module.UI.Base.Services
                 return;
             }
 
-            // Context properties go with every later event; adding a key that is already present
-            // is rejected by the dictionary.
-            _telemetryClient.Context.Properties.Add(key, value);
+            // Context properties go with every later event; a key that is already present gets
+            // the new value.
+            _telemetryClient.Context.Properties[key] = value;
         }
 
         public void TrackEvent(EventTelemetry eventTelemetry)

@@ -20,14 +20,15 @@ namespace App.Module.Forms.Views.Checklist.Question.Views
 				this.SelectDate();
 			};
 
-			// Binding a question seeds its answer with the current time, so an untouched picker
-			// still leaves a value.
+			// Binding a question shows its stored date; an unanswered one is seeded with the
+			// current time, so an untouched picker still leaves a value.
 			this.BindingContextChanged += (sender, e) => 
 			{
 				var question = BindingContext as QuestionModel;
 				if (question == null) return;
 
-				var date = DateTime.Now;
+				var date = DateTime.TryParse(question.Answer, out var chosen) ? chosen : DateTime.Now;
+				datePickerControl.Date = date;
 				question.Answer = date.ToString("f");
 			};
         }

@@ -51,6 +51,12 @@ namespace App.Module.Forms.Views.Checklist.Question.Views
 
             var auditDirPath = AuditManager.GetAuditDirPath (AuditId);
 
+            // Slots past this question's pictures are emptied, so none keeps an earlier question's.
+            foreach (var pic in new [] { pic1, pic2, pic3, pic4, pic5 }) {
+                _dic [pic] = null;
+                pic.Source = "add_image";
+            }
+
             var index = 0;
 
             foreach (var p in currentQuestion.Pictures) {
@@ -186,7 +192,9 @@ namespace App.Module.Forms.Views.Checklist.Question.Views
 
             var imageLocalPath = Path.Combine (contentDirectory, newPictureFileName);
 
-            SaveFileStream (imageLocalPath, mediaFile.GetStreamWithImageRotatedForExternalStorage ());
+            using (var mediaStream = mediaFile.GetStreamWithImageRotatedForExternalStorage ()) {
+                SaveFileStream (imageLocalPath, mediaStream);
+            }
 
             File.Delete (mediaFile.Path);
 

@@ -21,9 +21,10 @@ namespace App.Module.Forms.Views.Checklist.Question.Views
             BindingContextChanged += (_, __) =>
             {
                 // Only a QuestionModel gets an answer; any other or null binding context leaves
-                // the picker untouched.
+                // the picker untouched. A stored answer is kept; an unanswered question gets the
+                // current time.
                 if (!(BindingContext is QuestionModel question)) return;
-                var current = DateTime.Now.TimeOfDay;
+                var current = TimeSpan.TryParse(question.Answer, out var saved) ? saved : DateTime.Now.TimeOfDay;
                 question.Answer = $"{current}";
                 // Setting Time raises the picker's PropertyChanged, so SelectDate usually rewrites
                 // the answer at once in hh:mm:ss form, e.g. "14:05:09".
