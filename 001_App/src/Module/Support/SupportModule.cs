@@ -20,9 +20,9 @@ namespace App.Module.Support
 
             var viewModel = new ViewModels.SupportVM(appKey, name, email);
             viewModel.WindowTitle = title;
-            var popupCustomReport = new Views.SupportPopupPage(viewModel);
+            var supportPopup = new Views.SupportPopupPage(viewModel);
             // The popup push is not awaited, so Support returns before the popup appears.
-            navigation.PushPopupAsync(popupCustomReport);
+            navigation.PushPopupAsync(supportPopup);
         }
     }
 }

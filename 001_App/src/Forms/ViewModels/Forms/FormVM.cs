@@ -90,7 +90,7 @@ namespace App.Forms.ViewModels.Forms
 
         private void Init()
         {
-            List<GroupedQuestions> groupeds = new List<GroupedQuestions>();
+            List<GroupedQuestions> groups = new List<GroupedQuestions>();
 
             foreach (var page in this.Form.Pages)
             {
@@ -102,7 +102,7 @@ namespace App.Forms.ViewModels.Forms
                 {
                     section.Questions = section.Questions.OrderBy(q => q.Order).ToList();
 
-                    GroupedQuestions grupedQuestion = new GroupedQuestions()
+                    GroupedQuestions groupedQuestion = new GroupedQuestions()
                     {
                         LongName = section.Text,
                         Duration = "1h 3m",
@@ -113,8 +113,8 @@ namespace App.Forms.ViewModels.Forms
                     // headers.
                     if (section.Questions.Count == 0) { continue; }
 
-                    grupedQuestion.AddRange(section.Questions);
-                    groupeds.Add(grupedQuestion);
+                    groupedQuestion.AddRange(section.Questions);
+                    groups.Add(groupedQuestion);
                 }
             }
 
@@ -132,9 +132,9 @@ namespace App.Forms.ViewModels.Forms
                     Type = QAQC.Service.Core.Models.Form.Question.QuestionType.Submit
                 }
             });
-            groupeds.Add(grouped);
+            groups.Add(grouped);
 
-            this.GroupedQuestions = groupeds;
+            this.GroupedQuestions = groups;
             OnPropertyChanged(nameof(GroupedQuestions));
         }
     }

@@ -34,17 +34,17 @@ public class DeviceInfoStorage
             string specialFolder = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
             // Save builds the same path; changing it here alone would lose the saved Id and count
             // every start as a first visit.
-            string fullXmLpath = Path.Combine(specialFolder, "deviceinfo.xml");
+            string fullXmlPath = Path.Combine(specialFolder, "deviceinfo.xml");
 
-            return StorageManager.Load<DeviceInfo>(fullXmLpath);
+            return StorageManager.Load<DeviceInfo>(fullXmlPath);
         }
 
         private void Save(DeviceInfo info)
         {
             string specialFolder = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
-            string fullXmLpath = Path.Combine(specialFolder, "deviceinfo.xml");
+            string fullXmlPath = Path.Combine(specialFolder, "deviceinfo.xml");
 
-            StorageManager.Save(fullXmLpath, info);
+            StorageManager.Save(fullXmlPath, info);
         }
 
         public static DeviceInfoStorage Instance

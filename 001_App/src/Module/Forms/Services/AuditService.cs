@@ -175,9 +175,9 @@ namespace App.Module.Forms.Services
                 .ToList();
         }
 
-        public FormModel GetForm(int dbAuditRecord)
+        public FormModel GetForm(int dbAuditRecordId)
         {
-            var record = _connection.Find<DbAuditRecord>(dbAuditRecord);
+            var record = _connection.Find<DbAuditRecord>(dbAuditRecordId);
             var auditDir = GetAuditDirectoryPath(record.FormId);
             var formFilePath = Path.Combine(auditDir, "form.xml");
             // Returns null when the XML file is missing, even if the database row exists.

@@ -102,20 +102,20 @@ namespace App.Module.Forms.Tools
 
             File.WriteAllBytes(tempFilePath, response.Data);
 
-            string exportSubject = "QAQC Auditor: Audit Export";
             string exportTitle = "QAQC Auditor: Audit Export";
+            string exportSubject = "QAQC Auditor: Audit Export";
 
             var droidShare = new DroidShare();
-            await droidShare.Show(exportSubject, exportTitle, tempFilePath);
+            await droidShare.Show(exportTitle, exportSubject, tempFilePath);
         }
 
-        public static string GetAuditFileName(DbAuditRecord dBAuditItem)
+        public static string GetAuditFileName(DbAuditRecord dbAuditItem)
         {
             // Invariant culture keeps the date in the same form on every device. Location "Dock A"
             // gives "Dock A MM-dd-yyyy.pdf", and a blank location gives just "MM-dd-yyyy.pdf".
-            string date = dBAuditItem.CreationDate.ToString("MM-dd-yyyy", CultureInfo.InvariantCulture);
+            string date = dbAuditItem.CreationDate.ToString("MM-dd-yyyy", CultureInfo.InvariantCulture);
             string fileName = $"{date}.pdf";
-            var loc = dBAuditItem.Location;
+            var loc = dbAuditItem.Location;
             if (!string.IsNullOrWhiteSpace(loc))
             {
                 fileName = $"{loc} {date}.pdf";

@@ -24,9 +24,9 @@ namespace App.Module.Forms.Tools
         /// </summary>
         public static bool IsFormFailed(SectionModel section)
         {
-            var failedFatals = section.Questions.Where(IsQuestionFailed).ToArray();
+            var failedQuestions = section.Questions.Where(IsQuestionFailed).ToArray();
 
-            var fatal = failedFatals.FirstOrDefault(q => q.Tag == "fatal");
+            var fatal = failedQuestions.FirstOrDefault(q => q.Tag == "fatal");
             if (fatal != null)
             {
                 return true;
@@ -42,16 +42,16 @@ namespace App.Module.Forms.Tools
         /// </summary>
         public static bool IsSectionFailed(SectionModel section)
         {
-            var failedFatals = section.Questions.Where(IsQuestionFailed).ToArray();
+            var failedQuestions = section.Questions.Where(IsQuestionFailed).ToArray();
 
-            var fatal = failedFatals.FirstOrDefault(q => q.Tag == "critical");
-            if (fatal != null)
+            var critical = failedQuestions.FirstOrDefault(q => q.Tag == "critical");
+            if (critical != null)
             {
                 return true;
             }
 
             // The set is already filtered, so this is just its length.
-            var failedCount = failedFatals.Count(IsQuestionFailed);
+            var failedCount = failedQuestions.Count(IsQuestionFailed);
             return failedCount >= section.FailCondition;
         }
 

@@ -43,8 +43,8 @@ namespace App.Module.Tasks.Views
 
             // Every TaskStatus value is offered, so a new enum member shows up in the picker
             // without changes here.
-            var tasks = Enum.GetValues(typeof(TaskStatus));
-            statusPicker.ItemsSource = tasks;
+            var statuses = Enum.GetValues(typeof(TaskStatus));
+            statusPicker.ItemsSource = statuses;
             statusPicker.SelectedItem = taskModel.Status;
             // Handlers are attached after the initial values are set, so loading does not write
             // back. Edits go straight into taskModel.

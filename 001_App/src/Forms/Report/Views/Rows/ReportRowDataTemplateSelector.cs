@@ -9,10 +9,10 @@ namespace App.Forms.Report.Views.Rows
     public class ReportRowDataTemplateSelector : DataTemplateSelector
     {
         Dictionary<string, DataTemplate> _templates = new Dictionary<string, DataTemplate>();
-        ContentView GetQuestionView(ReportVM reportVM, ReportRowModel actionModel)
+        ContentView GetRowView(ReportVM reportVM, ReportRowModel rowModel)
         {
             ContentView view = null;
-            switch (actionModel.Type)
+            switch (rowModel.Type)
             {
                 case "dayselector":
                     // Day selector and summary rows bind to the page view model; report rows keep
@@ -43,7 +43,7 @@ namespace App.Forms.Report.Views.Rows
             }
             var dt = new DataTemplate(() =>
             {
-                var view = GetQuestionView(vm, reportRowModel);
+                var view = GetRowView(vm, reportRowModel);
                 return new ViewCell
                 {
                     View = view

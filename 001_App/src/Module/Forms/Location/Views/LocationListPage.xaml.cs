@@ -6,7 +6,7 @@ namespace App.Module.Forms.Location.Views {
     /// </summary>
     public partial class LocationListPage : global::Xamarin.Forms.ContentPage {
         
-        private App.Module.Forms.Location.ViewModels.LocationListVM _locationVM;
+        private App.Module.Forms.Location.ViewModels.LocationListVM _locationListVM;
         
         public LocationListPage() {
             this.InitializeComponent();
@@ -14,11 +14,11 @@ namespace App.Module.Forms.Location.Views {
 			App.Module.Base.Services.AppAnalytics.SelectView (this);
 			
 			Title = "Locations";
-            _locationVM = new ViewModels.LocationListVM();
+            _locationListVM = new ViewModels.LocationListVM();
             // The view model navigates on its own, so it needs this page's Navigation.
-            _locationVM.Navigation = Navigation;
-            BindingContext = _locationVM;
-			_locationVM.OnLoadCommand.Execute(true);
+            _locationListVM.Navigation = Navigation;
+            BindingContext = _locationListVM;
+			_locationListVM.OnLoadCommand.Execute(true);
         }
         
         private async void OnItemSelected(object sender, global::Xamarin.Forms.SelectedItemChangedEventArgs args) {
@@ -28,16 +28,16 @@ namespace App.Module.Forms.Location.Views {
 			if (item == null)
 				return;
 
-			var location = new ViewModels.LocationVM (item);
-			location.Navigation = Navigation;
+			var locationVM = new ViewModels.LocationVM (item);
+			locationVM.Navigation = Navigation;
 
-			location.Close += (s, e) => {
+			locationVM.Close += (s, e) => {
 				// update list 
-				_locationVM.OnLoadCommand.Execute(true);
+				_locationListVM.OnLoadCommand.Execute(true);
 			};
 			// PushAsync completes once the page is shown, not when it closes, so the reload is
 			// done by the Close handler instead.
-			await Navigation.PushAsync(new LocationPage(location));
+			await Navigation.PushAsync(new LocationPage(locationVM));
 
 			// Manually deselect item.
 			ItemsListView.SelectedItem = null;

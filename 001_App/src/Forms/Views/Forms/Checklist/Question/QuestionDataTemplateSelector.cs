@@ -54,7 +54,7 @@ namespace App.Forms.Views.Forms.Checklist.Question
         /// </summary>
         private ContentView GetQuestionView(FormVM vm, QuestionModel question)
         {
-            ContentView viewCell = null;
+            ContentView questionView = null;
             switch (question.Type)
             {
                 // All choice-style questions share the horizontal layout.
@@ -67,34 +67,34 @@ namespace App.Forms.Views.Forms.Checklist.Question
                 case QuestionType.YesNoNa:
                 case QuestionType.YesNo:
                     {
-                        viewCell = new HorizontalQuestionView();
+                        questionView = new HorizontalQuestionView();
                         break;
                     }
                 case QuestionType.SignatureCapture:
                     {
-                        viewCell = new SignatureView();
+                        questionView = new SignatureView();
                         break;
                     }
                 case QuestionType.pictures:
                     {
                         // The picture view is given the form id, so vm must be non-null for this
                         // type.
-                        viewCell = new PictureView(vm.Form.Id);
+                        questionView = new PictureView(vm.Form.Id);
                         break;
                     }
                 case QuestionType.select:
                     {
-                        viewCell = new VerticalQuestionView();
+                        questionView = new VerticalQuestionView();
                         break;
                     }
                 case QuestionType.HelpText:
                     {
-                        viewCell = new HelpTextView();
+                        questionView = new HelpTextView();
                         break;
                     }
                 case QuestionType.comment:
                     {
-                        viewCell = new TextBoxView();
+                        questionView = new TextBoxView();
                         break;
                     }
                 case QuestionType.select3:
@@ -103,49 +103,49 @@ namespace App.Forms.Views.Forms.Checklist.Question
                 case QuestionType.UserPicker:
                 case QuestionType.SectionLocation:
                     {
-                        viewCell = new DropDownView();
+                        questionView = new DropDownView();
                         break;
                     }
                 case QuestionType.Time:
                     {
-                        viewCell = new TimeView();
+                        questionView = new TimeView();
                         break;
                     }
                 case QuestionType.Date:
                     {
-                        viewCell = new DateView();
+                        questionView = new DateView();
                         break;
                     }
                 // The counter and completion views take the form view model so they can read the
                 // state of the whole form.
                 case QuestionType.FailedSectionCounter:
                     {
-                        viewCell = new FailedSectionCounterView(vm);
+                        questionView = new FailedSectionCounterView(vm);
                         break;
                     }
                 case QuestionType.FailedQuestionCounter:
                     {
-                        viewCell = new FailedQuestionCounterView(vm);
+                        questionView = new FailedQuestionCounterView(vm);
                         break;
                     }
                 case QuestionType.AnswerCounter:
                     {
-                        viewCell = new AnswerCounterView(vm);
+                        questionView = new AnswerCounterView(vm);
                         break;
                     }
                 case QuestionType.Complete:
                 case QuestionType.Submit:
                     {
-                        viewCell = new CompleteView(vm);
+                        questionView = new CompleteView(vm);
                         break;
                     }
                 default:
                     {
-                        viewCell = new FakeView();
+                        questionView = new FakeView();
                         break;
                     }
             }
-            return viewCell;
+            return questionView;
         }
    }
 }

@@ -14,7 +14,7 @@ namespace App.Module.Forms.Views.Checklist.Question.Views
     {
         public string AuditId { get; }
         
-        private Dictionary<Xamarin.Forms.Image, QAQC.Service.Core.Models.Form.Picture.PictureModel> _dic = new Dictionary<Xamarin.Forms.Image, QAQC.Service.Core.Models.Form.Picture.PictureModel>();
+        private Dictionary<Xamarin.Forms.Image, QAQC.Service.Core.Models.Form.Picture.PictureModel> _slotPictures = new Dictionary<Xamarin.Forms.Image, QAQC.Service.Core.Models.Form.Picture.PictureModel>();
 
         public PictureView (string auditId)
         {
@@ -30,11 +30,11 @@ namespace App.Module.Forms.Views.Checklist.Question.Views
             pic4.GestureRecognizers.Add (imgTapGesture);
             pic5.GestureRecognizers.Add (imgTapGesture);
 
-            _dic.Add (pic1, null);
-            _dic.Add (pic2, null);
-            _dic.Add (pic3, null);
-            _dic.Add (pic4, null);
-            _dic.Add (pic5, null);
+            _slotPictures.Add (pic1, null);
+            _slotPictures.Add (pic2, null);
+            _slotPictures.Add (pic3, null);
+            _slotPictures.Add (pic4, null);
+            _slotPictures.Add (pic5, null);
 
             this.BindingContextChanged += (sender, e) => {
                 this.Invalidate ();
@@ -53,7 +53,7 @@ namespace App.Module.Forms.Views.Checklist.Question.Views
 
             // Slots past this question's pictures are emptied, so none keeps an earlier question's.
             foreach (var pic in new [] { pic1, pic2, pic3, pic4, pic5 }) {
-                _dic [pic] = null;
+                _slotPictures [pic] = null;
                 pic.Source = "add_image";
             }
 
@@ -64,27 +64,27 @@ namespace App.Module.Forms.Views.Checklist.Question.Views
                 var source = Xamarin.Forms.ImageSource.FromStream (() => File.OpenRead (imageLocalPath));
 
                 if (0 == index) {
-                    _dic [pic1] = p;
+                    _slotPictures [pic1] = p;
                     pic1.Source = source;
                 }
 
                 if (1 == index) {
-                    _dic [pic2] = p;
+                    _slotPictures [pic2] = p;
                     pic2.Source = source;
                 }
 
                 if (2 == index) {
-                    _dic [pic3] = p;
+                    _slotPictures [pic3] = p;
                     pic3.Source = source;
                 }
 
                 if (3 == index) {
-                    _dic [pic4] = p;
+                    _slotPictures [pic4] = p;
                     pic4.Source = source;
                 }
 
                 if (4 == index) {
-                    _dic [pic5] = p;
+                    _slotPictures [pic5] = p;
                     pic5.Source = source;
                 }
 
@@ -111,7 +111,7 @@ namespace App.Module.Forms.Views.Checklist.Question.Views
             var contentDirectory = Path.Combine (auditDirPath, "content");
             var newPictureFileName = string.Format ("{0}.jpg", Guid.NewGuid ());
 
-            var picture = _dic [image];
+            var picture = _slotPictures [image];
 
             if (null != picture) {
                 var currentPicturePath = Path.Combine (auditDirPath, picture.Source);
@@ -120,7 +120,7 @@ namespace App.Module.Forms.Views.Checklist.Question.Views
 
                 preview.DeleteClicked += (s, e) => {
                     currentQuestion.Pictures.Remove (picture);
-                    _dic [image] = null;
+                    _slotPictures [image] = null;
 
                     image.Source = "add_image.png";
 
@@ -198,7 +198,7 @@ namespace App.Module.Forms.Views.Checklist.Question.Views
 
             File.Delete (mediaFile.Path);
 
-            var oldPicture = _dic [image];
+            var oldPicture = _slotPictures [image];
 
             if (null != oldPicture && currentQuestion.Pictures.Contains (oldPicture)) {
                 currentQuestion.Pictures.Remove (oldPicture);
@@ -219,7 +219,7 @@ namespace App.Module.Forms.Views.Checklist.Question.Views
 
             currentQuestion.Pictures.Add (newPicture);
 
-            _dic [image] = newPicture;
+            _slotPictures [image] = newPicture;
         }
 
     }

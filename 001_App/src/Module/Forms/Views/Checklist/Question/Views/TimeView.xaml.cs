@@ -15,7 +15,7 @@ namespace App.Module.Forms.Views.Checklist.Question.Views
 
             timePickerControl.PropertyChanged += (_, e) =>
             {
-                if (e.PropertyName == nameof(timePickerControl.Time)) SelectDate();
+                if (e.PropertyName == nameof(timePickerControl.Time)) SelectTime();
             };
 
             BindingContextChanged += (_, __) =>
@@ -26,12 +26,12 @@ namespace App.Module.Forms.Views.Checklist.Question.Views
                 if (!(BindingContext is QuestionModel question)) return;
                 var current = TimeSpan.TryParse(question.Answer, out var saved) ? saved : DateTime.Now.TimeOfDay;
                 question.Answer = $"{current}";
-                // Setting Time raises the picker's PropertyChanged, so SelectDate usually rewrites
+                // Setting Time raises the picker's PropertyChanged, so SelectTime usually rewrites
                 // the answer at once in hh:mm:ss form, e.g. "14:05:09".
                 timePickerControl.Time = current;
             };
         }
-        void SelectDate()
+        void SelectTime()
         {
             if (!(this.BindingContext is QuestionModel question)) return;
             // Fractional seconds are dropped, so 14:05:09.73 is stored as "14:05:09".
