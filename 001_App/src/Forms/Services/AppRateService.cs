@@ -114,10 +114,7 @@ namespace App.Forms.Services
 
 		void OpenBrowser()
 		{			
-			var link = string.Empty;
-			var id = string.Empty;
-			id = AppState.Instance.DroidAppId;
-			link = "https://play.google.com/store/apps/details?id=" + id;
+			var link = "https://play.google.com/store/apps/details?id=" + AppState.Instance.DroidAppId;
 			
 			Xamarin.Essentials.Browser.OpenAsync(link, Xamarin.Essentials.BrowserLaunchMode.SystemPreferred);
 		}

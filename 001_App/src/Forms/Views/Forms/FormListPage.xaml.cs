@@ -27,8 +27,8 @@ namespace App.Forms.Views.Forms
             // contents.
             SegControl.ValueChanged += (s, e) =>
             {
-                FormListView.IsVisible = e.NewValue == 0 ? true : false;
-                AuditListView.IsVisible = e.NewValue == 1 ? true : false;
+                FormListView.IsVisible = e.NewValue == 0;
+                AuditListView.IsVisible = e.NewValue == 1;
                 if (FormListView.IsVisible)
                 {
                     FormListView.Init();

@@ -43,7 +43,6 @@ namespace App.Module.Forms.Tools
         /// </summary>
         public static QuestionModel GetQuestion(FormModel formModel, QuestionType type)
         {
-            QuestionModel question = null;
             foreach (var page in formModel.Pages)
             {
                 foreach (var section in page.Sections)
@@ -58,7 +57,7 @@ namespace App.Module.Forms.Tools
                 }
             }
 
-            return question;
+            return null;
         }
 
         /// <summary>
@@ -69,7 +68,7 @@ namespace App.Module.Forms.Tools
         {
             byte[] data;
 
-            string dirId = AuditManager.GetAuditDirPath(formModel.Id);
+            string auditDirPath = AuditManager.GetAuditDirPath(formModel.Id);
 
             using (var compressedFileStream = new MemoryStream())
             {
@@ -77,11 +76,11 @@ namespace App.Module.Forms.Tools
                 {
                     {
                         //file form.xml
-                        WriteZipEntry(zipFile, Path.Combine(dirId, "form.xml"));
+                        WriteZipEntry(zipFile, Path.Combine(auditDirPath, "form.xml"));
                     }
 
                     {
-                        var contents = Path.Combine(dirId, "content");
+                        var contents = Path.Combine(auditDirPath, "content");
                         // The content folder is optional. Only its top-level files are zipped.
                         if (Directory.Exists(contents))
                         {

@@ -166,12 +166,10 @@ namespace App.Module.Forms.Team.ViewModels
             };
 
             // Save to Server
-            var gg = await DialogService.RunWithIndicator<OperationResponse>("", Task.Run(() =>
+            var result = await DialogService.RunWithIndicator<OperationResponse>("", Task.Run(() =>
             {
                 return _userService.CreateOrEdit(editUserRequest);
             }));
-            
-            OperationResponse result = gg;
 
             // On failure the page stays open and the server message is shown, or a generic one
             // when it is empty.

@@ -33,8 +33,7 @@ namespace App.Module.UI.Base.Views
             {
                 using (var sr = new StreamReader(stream))
                 {
-                    var content = sr.ReadToEnd();
-                    html.Html = content;
+                    html.Html = sr.ReadToEnd();
                 }
             }
 

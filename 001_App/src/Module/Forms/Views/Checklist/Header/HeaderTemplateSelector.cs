@@ -16,8 +16,7 @@ namespace App.Module.Forms.Views.Checklist.Header
 
         ContentView GetHeaderView(FormVM vm, SectionModel section)
         {
-            ContentView view = new HeaderView();
-            return view;
+            return new HeaderView();
         }
 
         protected override DataTemplate OnSelectTemplate(object item, BindableObject container)
@@ -38,10 +37,10 @@ namespace App.Module.Forms.Views.Checklist.Header
             // Otherwise return and create a new DataTemplate
             var dt = new DataTemplate(() =>
             {
-                var hasInfo = GetHeaderView(vm, section);
+                var headerView = GetHeaderView(vm, section);
 
                 // The factory runs once per cell, so each cell gets its own new HeaderView.
-                return new ViewCell { View = hasInfo };
+                return new ViewCell { View = headerView };
             });
             _templates.Add(type, dt);
 

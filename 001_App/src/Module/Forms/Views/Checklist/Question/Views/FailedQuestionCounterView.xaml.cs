@@ -36,8 +36,7 @@ namespace App.Module.Forms.Views.Checklist.Question.Views
             // Only the first page is counted; failed questions on later pages never contribute.
             foreach (var section in vm.Form.Pages[0].Sections)
             {
-                int result = section.Questions.Sum(q => ChecklistManager.IsQuestionFailed(q) ? 1 : 0);
-                fail_count += result;
+                fail_count += section.Questions.Sum(q => ChecklistManager.IsQuestionFailed(q) ? 1 : 0);
             }
 
             question.Answer = fail_count.ToString();

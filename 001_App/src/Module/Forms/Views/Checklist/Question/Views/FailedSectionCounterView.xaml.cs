@@ -45,7 +45,7 @@ namespace App.Module.Forms.Views.Checklist.Question.Views
 
                 // Sections with FailCondition 0 never add weight. Failed weights 20 and 30 give
                 // 50, uncapped.
-                if (section.FailCondition != 0)
+                if (section.FailCondition != QAQC.Service.Core.Models.Form.Section.FailCondition.None)
                 {
                     if (ChecklistManager.IsSectionFailed(section))
                     {

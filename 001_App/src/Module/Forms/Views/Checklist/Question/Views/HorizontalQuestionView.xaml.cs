@@ -63,16 +63,16 @@ namespace App.Module.Forms.Views.Checklist.Question.Views
         }
 
         List<AnswerModel> GetAnswers(string[] answers){
-            List<AnswerModel> answerModles = new List<AnswerModel>();
+            List<AnswerModel> answerModels = new List<AnswerModel>();
 
             foreach(string text in answers){
-                answerModles.Add(new AnswerModel()
+                answerModels.Add(new AnswerModel()
                 {
                     Text = text
                 });
             }
 
-            return answerModles;
+            return answerModels;
         }
 
         void Invalidate()
@@ -124,10 +124,10 @@ namespace App.Module.Forms.Views.Checklist.Question.Views
             InitAnswer(model.Answers, 2, answerBtn3);
 
             // The icon is on when there are notes or at least one picture.
-            bool hasNotes = (!string.IsNullOrEmpty(model.Notes)) ||
+            bool hasDetails = (!string.IsNullOrEmpty(model.Notes)) ||
                    ((model.Pictures != null) && (model.Pictures.Count > 0));
 
-            detailsImg.Source = (hasNotes ? ImageSource.FromFile("details_on") : ImageSource.FromFile("add_image"));
+            detailsImg.Source = (hasDetails ? ImageSource.FromFile("details_on") : ImageSource.FromFile("add_image"));
         }
 
         void InitAnswer(List<AnswerModel> answers, int answerIndex, Button button){
@@ -178,13 +178,11 @@ namespace App.Module.Forms.Views.Checklist.Question.Views
         /// This is a substring match, not a whole-word match. Callers pass lower-cased text.
         /// </summary>
         bool StrContains(string source, string[] checks){
-            bool flag = false;
-
             foreach (string check in checks){
                 if (source.Contains(check))
                     return true;
             }
-            return flag;
+            return false;
         }
     }
 }
