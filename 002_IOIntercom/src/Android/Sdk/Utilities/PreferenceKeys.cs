@@ -7,19 +7,19 @@ namespace IO.Intercom.Android.Sdk.Utilities {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.intercom.android.sdk.utilities']/class[@name='PreferenceKeys']/field[@name='INTERCOM_DATA_PREFS']"
 		[global::Android.Runtime.Register ("INTERCOM_DATA_PREFS")]
-		public const string IntercomDataPrefs = (string) "INTERCOM_SDK_DATA";
+		public const string IntercomDataPrefs = "INTERCOM_SDK_DATA";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.intercom.android.sdk.utilities']/class[@name='PreferenceKeys']/field[@name='INTERCOM_PREFS']"
 		[global::Android.Runtime.Register ("INTERCOM_PREFS")]
-		public const string IntercomPrefs = (string) "INTERCOM_SDK_PREFS";
+		public const string IntercomPrefs = "INTERCOM_SDK_PREFS";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.intercom.android.sdk.utilities']/class[@name='PreferenceKeys']/field[@name='INTERCOM_PUSH_PREFS']"
 		[global::Android.Runtime.Register ("INTERCOM_PUSH_PREFS")]
-		public const string IntercomPushPrefs = (string) "INTERCOM_SDK_PUSH_PREFS";
+		public const string IntercomPushPrefs = "INTERCOM_SDK_PUSH_PREFS";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.intercom.android.sdk.utilities']/class[@name='PreferenceKeys']/field[@name='INTERCOM_USER_PREFS']"
 		[global::Android.Runtime.Register ("INTERCOM_USER_PREFS")]
-		public const string IntercomUserPrefs = (string) "INTERCOM_SDK_USER_PREFS";
+		public const string IntercomUserPrefs = "INTERCOM_SDK_USER_PREFS";
 
 		/// <summary>
 		/// The internal constructor keeps code outside this assembly from deriving from the type,
