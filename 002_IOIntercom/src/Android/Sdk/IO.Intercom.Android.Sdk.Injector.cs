@@ -34,9 +34,9 @@ namespace IO.Intercom.Android.Sdk {
 						// A managed subclass needs a Java peer of its own generated type, so the
 						// runtime resolves the constructor on that class; building an Injector
 						// here would drop the subclass's overrides on the Java side.
-						if (((object) this).GetType () != typeof (Injector)) {
+						if (GetType () != typeof (Injector)) {
 							SetHandle (
-									global::Android.Runtime.JNIEnv.StartCreateInstance (((object) this).GetType (), "(Landroid/app/Application;Lio/intercom/android/sdk/identity/AppIdentity;Lio/intercom/android/sdk/identity/UserIdentity;)V", new JValue (native_p0), new JValue (native_p1), new JValue (native_p2)),
+									global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Landroid/app/Application;Lio/intercom/android/sdk/identity/AppIdentity;Lio/intercom/android/sdk/identity/UserIdentity;)V", new JValue (native_p0), new JValue (native_p1), new JValue (native_p2)),
 									JniHandleOwnership.TransferLocalRef);
 							global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/app/Application;Lio/intercom/android/sdk/identity/AppIdentity;Lio/intercom/android/sdk/identity/UserIdentity;)V", new JValue (native_p0), new JValue (native_p1), new JValue (native_p2));
 							return;
@@ -106,10 +106,10 @@ namespace IO.Intercom.Android.Sdk {
 					// managed subclass calls Injector's own method nonvirtually, otherwise a
 					// subclass that calls base would recurse back into its own override through
 					// JNI.
-					if (((object) this).GetType () == ThresholdType)
-						return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Api.Api> (JNIEnv.CallObjectMethod (((global::Android.Runtime.IJavaObject) this).Handle, id_getApi), JniHandleOwnership.TransferLocalRef);
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Api.Api> (JNIEnv.CallObjectMethod (Handle, id_getApi), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Api.Api> (JNIEnv.CallNonvirtualObjectMethod (((global::Android.Runtime.IJavaObject) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getApi", "()Lio/intercom/android/sdk/api/Api;")), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Api.Api> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getApi", "()Lio/intercom/android/sdk/api/Api;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -145,10 +145,10 @@ namespace IO.Intercom.Android.Sdk {
 
 					// Dispatch follows the same split as Api: a virtual call for an exact Injector
 					// and a nonvirtual call for subclasses.
-					if (((object) this).GetType () == ThresholdType)
-						return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Identity.AppIdentity> (JNIEnv.CallObjectMethod (((global::Android.Runtime.IJavaObject) this).Handle, id_getAppIdentity), JniHandleOwnership.TransferLocalRef);
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Identity.AppIdentity> (JNIEnv.CallObjectMethod (Handle, id_getAppIdentity), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Identity.AppIdentity> (JNIEnv.CallNonvirtualObjectMethod (((global::Android.Runtime.IJavaObject) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getAppIdentity", "()Lio/intercom/android/sdk/identity/AppIdentity;")), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Identity.AppIdentity> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getAppIdentity", "()Lio/intercom/android/sdk/identity/AppIdentity;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -178,10 +178,10 @@ namespace IO.Intercom.Android.Sdk {
 					id_getApplication = JNIEnv.GetMethodID (class_ref, "getApplication", "()Landroid/app/Application;");
 				try {
 
-					if (((object) this).GetType () == ThresholdType)
-						return global::Java.Lang.Object.GetObject<global::Android.App.Application> (JNIEnv.CallObjectMethod (((global::Android.Runtime.IJavaObject) this).Handle, id_getApplication), JniHandleOwnership.TransferLocalRef);
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Android.App.Application> (JNIEnv.CallObjectMethod (Handle, id_getApplication), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<global::Android.App.Application> (JNIEnv.CallNonvirtualObjectMethod (((global::Android.Runtime.IJavaObject) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getApplication", "()Landroid/app/Application;")), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::Android.App.Application> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getApplication", "()Landroid/app/Application;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -211,10 +211,10 @@ namespace IO.Intercom.Android.Sdk {
 					id_getDeDuper = JNIEnv.GetMethodID (class_ref, "getDeDuper", "()Lio/intercom/android/sdk/api/DeDuper;");
 				try {
 
-					if (((object) this).GetType () == ThresholdType)
-						return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Api.DeDuper> (JNIEnv.CallObjectMethod (((global::Android.Runtime.IJavaObject) this).Handle, id_getDeDuper), JniHandleOwnership.TransferLocalRef);
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Api.DeDuper> (JNIEnv.CallObjectMethod (Handle, id_getDeDuper), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Api.DeDuper> (JNIEnv.CallNonvirtualObjectMethod (((global::Android.Runtime.IJavaObject) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDeDuper", "()Lio/intercom/android/sdk/api/DeDuper;")), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Api.DeDuper> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDeDuper", "()Lio/intercom/android/sdk/api/DeDuper;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -244,10 +244,10 @@ namespace IO.Intercom.Android.Sdk {
 					id_getMetricsStore = JNIEnv.GetMethodID (class_ref, "getMetricsStore", "()Lio/intercom/android/sdk/metrics/MetricsStore;");
 				try {
 
-					if (((object) this).GetType () == ThresholdType)
-						return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Metrics.MetricsStore> (JNIEnv.CallObjectMethod (((global::Android.Runtime.IJavaObject) this).Handle, id_getMetricsStore), JniHandleOwnership.TransferLocalRef);
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Metrics.MetricsStore> (JNIEnv.CallObjectMethod (Handle, id_getMetricsStore), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Metrics.MetricsStore> (JNIEnv.CallNonvirtualObjectMethod (((global::Android.Runtime.IJavaObject) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMetricsStore", "()Lio/intercom/android/sdk/metrics/MetricsStore;")), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Metrics.MetricsStore> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMetricsStore", "()Lio/intercom/android/sdk/metrics/MetricsStore;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -277,10 +277,10 @@ namespace IO.Intercom.Android.Sdk {
 					id_getOverlayManager = JNIEnv.GetMethodID (class_ref, "getOverlayManager", "()Lio/intercom/android/sdk/overlay/OverlayManager;");
 				try {
 
-					if (((object) this).GetType () == ThresholdType)
-						return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Overlay.OverlayManager> (JNIEnv.CallObjectMethod (((global::Android.Runtime.IJavaObject) this).Handle, id_getOverlayManager), JniHandleOwnership.TransferLocalRef);
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Overlay.OverlayManager> (JNIEnv.CallObjectMethod (Handle, id_getOverlayManager), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Overlay.OverlayManager> (JNIEnv.CallNonvirtualObjectMethod (((global::Android.Runtime.IJavaObject) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getOverlayManager", "()Lio/intercom/android/sdk/overlay/OverlayManager;")), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Overlay.OverlayManager> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getOverlayManager", "()Lio/intercom/android/sdk/overlay/OverlayManager;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -310,10 +310,10 @@ namespace IO.Intercom.Android.Sdk {
 					id_getSystemNotificationManager = JNIEnv.GetMethodID (class_ref, "getSystemNotificationManager", "()Lio/intercom/android/sdk/push/SystemNotificationManager;");
 				try {
 
-					if (((object) this).GetType () == ThresholdType)
-						return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Push.SystemNotificationManager> (JNIEnv.CallObjectMethod (((global::Android.Runtime.IJavaObject) this).Handle, id_getSystemNotificationManager), JniHandleOwnership.TransferLocalRef);
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Push.SystemNotificationManager> (JNIEnv.CallObjectMethod (Handle, id_getSystemNotificationManager), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Push.SystemNotificationManager> (JNIEnv.CallNonvirtualObjectMethod (((global::Android.Runtime.IJavaObject) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSystemNotificationManager", "()Lio/intercom/android/sdk/push/SystemNotificationManager;")), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Push.SystemNotificationManager> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSystemNotificationManager", "()Lio/intercom/android/sdk/push/SystemNotificationManager;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -345,10 +345,10 @@ namespace IO.Intercom.Android.Sdk {
 
 					// TimeProvider is wrapped as an interface, so GetObject may hand back an
 					// invoker type rather than a concrete class.
-					if (((object) this).GetType () == ThresholdType)
-						return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Commons.Utilities.ITimeProvider> (JNIEnv.CallObjectMethod (((global::Android.Runtime.IJavaObject) this).Handle, id_getTimeProvider), JniHandleOwnership.TransferLocalRef);
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Commons.Utilities.ITimeProvider> (JNIEnv.CallObjectMethod (Handle, id_getTimeProvider), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Commons.Utilities.ITimeProvider> (JNIEnv.CallNonvirtualObjectMethod (((global::Android.Runtime.IJavaObject) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTimeProvider", "()Lio/intercom/android/sdk/commons/utilities/TimeProvider;")), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Commons.Utilities.ITimeProvider> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTimeProvider", "()Lio/intercom/android/sdk/commons/utilities/TimeProvider;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -378,10 +378,10 @@ namespace IO.Intercom.Android.Sdk {
 					id_getUserIdentity = JNIEnv.GetMethodID (class_ref, "getUserIdentity", "()Lio/intercom/android/sdk/identity/UserIdentity;");
 				try {
 
-					if (((object) this).GetType () == ThresholdType)
-						return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Identity.UserIdentity> (JNIEnv.CallObjectMethod (((global::Android.Runtime.IJavaObject) this).Handle, id_getUserIdentity), JniHandleOwnership.TransferLocalRef);
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Identity.UserIdentity> (JNIEnv.CallObjectMethod (Handle, id_getUserIdentity), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Identity.UserIdentity> (JNIEnv.CallNonvirtualObjectMethod (((global::Android.Runtime.IJavaObject) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getUserIdentity", "()Lio/intercom/android/sdk/identity/UserIdentity;")), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Identity.UserIdentity> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getUserIdentity", "()Lio/intercom/android/sdk/identity/UserIdentity;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -411,10 +411,10 @@ namespace IO.Intercom.Android.Sdk {
 					id_getUserUpdater = JNIEnv.GetMethodID (class_ref, "getUserUpdater", "()Lio/intercom/android/sdk/api/UserUpdater;");
 				try {
 
-					if (((object) this).GetType () == ThresholdType)
-						return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Api.UserUpdater> (JNIEnv.CallObjectMethod (((global::Android.Runtime.IJavaObject) this).Handle, id_getUserUpdater), JniHandleOwnership.TransferLocalRef);
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Api.UserUpdater> (JNIEnv.CallObjectMethod (Handle, id_getUserUpdater), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Api.UserUpdater> (JNIEnv.CallNonvirtualObjectMethod (((global::Android.Runtime.IJavaObject) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getUserUpdater", "()Lio/intercom/android/sdk/api/UserUpdater;")), JniHandleOwnership.TransferLocalRef);
+						return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Api.UserUpdater> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getUserUpdater", "()Lio/intercom/android/sdk/api/UserUpdater;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}

@@ -42,7 +42,7 @@ namespace IO.Intercom.Android.Sdk.Api
 		// The members with arguments call Java through JniArgs, with the same dispatch rule.
 		void Call (ref IntPtr id, string name, string sig, params object[] args)
 		{
-			JniArgs.Call (this, ((object) this).GetType () == ThresholdType, ThresholdClass, ref id, name, sig, args);
+			JniArgs.Call (this, GetType () == ThresholdType, ThresholdClass, ref id, name, sig, args);
 		}
 
 		static Delegate cb_attachmentReply_Ljava_lang_String_IILjava_lang_String_;
@@ -134,10 +134,10 @@ namespace IO.Intercom.Android.Sdk.Api
 					// Java call is correct. For subclasses the method ID is looked up again
 					// against ThresholdClass on each call, because the cached ID belongs to
 					// class_ref.
-					if (((object) this).GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_getInbox);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_getInbox);
 					else
-						JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getInbox", "()V"));
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getInbox", "()V"));
 			} finally {
 			}
 		}
@@ -216,10 +216,10 @@ namespace IO.Intercom.Android.Sdk.Api
 			if (id_getUnreadConversations == IntPtr.Zero)
 				id_getUnreadConversations = JNIEnv.GetMethodID (class_ref, "getUnreadConversations", "()V");
 			try {
-					if (((object) this).GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_getUnreadConversations);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_getUnreadConversations);
 					else
-						JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getUnreadConversations", "()V"));
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getUnreadConversations", "()V"));
 			} finally {
 			}
 		}
@@ -374,10 +374,10 @@ namespace IO.Intercom.Android.Sdk.Api
 			if (id_ping == IntPtr.Zero)
 				id_ping = JNIEnv.GetMethodID (class_ref, "ping", "()V");
 			try {
-					if (((object) this).GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_ping);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_ping);
 					else
-						JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ping", "()V"));
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "ping", "()V"));
 			} finally {
 			}
 		}
@@ -478,10 +478,10 @@ namespace IO.Intercom.Android.Sdk.Api
 			if (id_registerUnidentifiedUser == IntPtr.Zero)
 				id_registerUnidentifiedUser = JNIEnv.GetMethodID (class_ref, "registerUnidentifiedUser", "()V");
 			try {
-					if (((object) this).GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_registerUnidentifiedUser);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_registerUnidentifiedUser);
 					else
-						JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "registerUnidentifiedUser", "()V"));
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "registerUnidentifiedUser", "()V"));
 			} finally {
 			}
 		}
@@ -660,10 +660,10 @@ namespace IO.Intercom.Android.Sdk.Api
 			if (id_updateMaxRequests == IntPtr.Zero)
 				id_updateMaxRequests = JNIEnv.GetMethodID (class_ref, "updateMaxRequests", "()V");
 			try {
-					if (((object) this).GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_updateMaxRequests);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_updateMaxRequests);
 					else
-						JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "updateMaxRequests", "()V"));
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "updateMaxRequests", "()V"));
 			} finally {
 			}
 		}
@@ -819,7 +819,7 @@ namespace IO.Intercom.Android.Sdk.Api
 					// CallObjectMethod returns a new local reference. TransferLocalRef hands it to
 					// the managed wrapper, which releases it, so no separate DeleteLocalRef is
 					// needed here.
-					return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Api.Api> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getApi), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Api.Api> (JNIEnv.CallObjectMethod (Handle, id_getApi), JniHandleOwnership.TransferLocalRef);
 				}
 			}
 

@@ -508,7 +508,7 @@ namespace IO.Intercom.Android.Sdk.Conversation
                 // GetObjectClass returns a local reference that lasts only for the current JNI
                 // frame. It is promoted to a global one for the life of this invoker, and the
                 // local one is freed at once.
-                IntPtr local_ref = JNIEnv.GetObjectClass(((global::Java.Lang.Object)(this)).Handle);
+                IntPtr local_ref = JNIEnv.GetObjectClass(Handle);
                 this.class_ref = JNIEnv.NewGlobalRef(local_ref);
                 JNIEnv.DeleteLocalRef(local_ref);
             }
@@ -548,7 +548,7 @@ namespace IO.Intercom.Android.Sdk.Conversation
                     id_onSendButtonPressed = JNIEnv.GetMethodID(class_ref, "onSendButtonPressed", "()V");
                 // Always a virtual call, so Java dispatches to whichever class implements
                 // Listener.
-                JNIEnv.CallVoidMethod(((global::Java.Lang.Object)(this)).Handle, id_onSendButtonPressed);
+                JNIEnv.CallVoidMethod(Handle, id_onSendButtonPressed);
             }
 
             static Delegate cb_onUploadButtonPressed;
@@ -572,7 +572,7 @@ namespace IO.Intercom.Android.Sdk.Conversation
             {
                 if (id_onUploadButtonPressed == IntPtr.Zero)
                     id_onUploadButtonPressed = JNIEnv.GetMethodID(class_ref, "onUploadButtonPressed", "()V");
-                JNIEnv.CallVoidMethod(((global::Java.Lang.Object)(this)).Handle, id_onUploadButtonPressed);
+                JNIEnv.CallVoidMethod(Handle, id_onUploadButtonPressed);
             }
 
             /// <summary>
@@ -593,7 +593,7 @@ namespace IO.Intercom.Android.Sdk.Conversation
                     global::Android.Runtime.JNIEnv.StartCreateInstance("mono/io/intercom/android/sdk/conversation/ComposerInputView_ListenerImplementor", "()V"),
                     JniHandleOwnership.TransferLocalRef)
             {
-                global::Android.Runtime.JNIEnv.FinishCreateInstance(((global::Java.Lang.Object)this).Handle, "()V");
+                global::Android.Runtime.JNIEnv.FinishCreateInstance(Handle, "()V");
                 this.sender = sender;
             }
 

@@ -45,7 +45,7 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 		// wrap the MetricObject Java returns.
 		global::IO.Intercom.Android.Sdk.Metrics.MetricObject Call (ref IntPtr id, string name, string sig, params object[] args)
 		{
-			return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Metrics.MetricObject> (JniArgs.Call (this, ((object) this).GetType () == ThresholdType, ThresholdClass, ref id, name, sig, args), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Metrics.MetricObject> (JniArgs.Call (this, GetType () == ThresholdType, ThresholdClass, ref id, name, sig, args), JniHandleOwnership.TransferLocalRef);
 		}
 
 		/// <summary>
@@ -191,10 +191,10 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 				// call is correct. A subclass must take the non-virtual branch, because a virtual
 				// call would come back through the handler into the override and recurse without
 				// end.
-				if (((object) this).GetType () == ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Metrics.MetricObject> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_closedMessengerBackButton), JniHandleOwnership.TransferLocalRef);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Metrics.MetricObject> (JNIEnv.CallObjectMethod  (Handle, id_closedMessengerBackButton), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Metrics.MetricObject> (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, id_closedMessengerBackButton), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Metrics.MetricObject> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, id_closedMessengerBackButton), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -237,10 +237,10 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 
 				// The virtual path is taken only when the object is exactly MetricFactory. See
 				// ClosedMessengerBackButton for why a subclass must not take it.
-				if (((object) this).GetType () == ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Metrics.MetricObject> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_closedMessengerCloseButton), JniHandleOwnership.TransferLocalRef);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Metrics.MetricObject> (JNIEnv.CallObjectMethod  (Handle, id_closedMessengerCloseButton), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Metrics.MetricObject> (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, id_closedMessengerCloseButton), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Metrics.MetricObject> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, id_closedMessengerCloseButton), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -380,10 +380,10 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 
 				// Exact-type check. Subclasses use the non-virtual call to avoid re-entering their
 				// own override through Java.
-				if (((object) this).GetType () == ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Metrics.MetricObject> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_newConversationFromComposeButton), JniHandleOwnership.TransferLocalRef);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Metrics.MetricObject> (JNIEnv.CallObjectMethod  (Handle, id_newConversationFromComposeButton), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Metrics.MetricObject> (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, id_newConversationFromComposeButton), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Metrics.MetricObject> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, id_newConversationFromComposeButton), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -485,10 +485,10 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 
 				// Same dispatch rule as the other no-argument methods: a virtual call only for the
 				// exact type.
-				if (((object) this).GetType () == ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Metrics.MetricObject> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_openConversationsListFromNewConversation), JniHandleOwnership.TransferLocalRef);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Metrics.MetricObject> (JNIEnv.CallObjectMethod  (Handle, id_openConversationsListFromNewConversation), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Metrics.MetricObject> (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, id_openConversationsListFromNewConversation), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Metrics.MetricObject> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, id_openConversationsListFromNewConversation), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
