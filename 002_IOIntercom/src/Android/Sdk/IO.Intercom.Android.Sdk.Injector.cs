@@ -430,14 +430,12 @@ namespace IO.Intercom.Android.Sdk {
 		{
 			if (id_init_Landroid_app_Application_ == IntPtr.Zero)
 				id_init_Landroid_app_Application_ = JNIEnv.GetStaticMethodID (class_ref, "init", "(Landroid/app/Application;)Lio/intercom/android/sdk/Injector;");
-			global::IO.Intercom.Android.Sdk.Injector __ret;
 			// Whether init makes a new shared instance or reuses an existing one is decided on the
 			// Java side. This wrapper only passes the Application through.
 			IntPtr native__ret = JNIEnv.CallStaticObjectMethod  (Injector.class_ref, Injector.id_init_Landroid_app_Application_, new JValue (p0));
 			// The returned local reference is adopted. If Java returns null, the caller gets null
 			// and not an exception.
-			__ret = global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Injector> (native__ret, JniHandleOwnership.TransferLocalRef);
-			return __ret;
+			return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Injector> (native__ret, JniHandleOwnership.TransferLocalRef);
 		}
 
 		static IntPtr id_get;
@@ -452,8 +450,7 @@ namespace IO.Intercom.Android.Sdk {
 			try {
 				// If no shared instance exists yet, whatever Java returns or throws passes
 				// straight to the caller; Init is the visible way to create one first.
-				global::IO.Intercom.Android.Sdk.Injector __ret = global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Injector> (JNIEnv.CallStaticObjectMethod  (class_ref, id_get), JniHandleOwnership.TransferLocalRef);
-				return __ret;
+				return global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Injector> (JNIEnv.CallStaticObjectMethod  (class_ref, id_get), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}

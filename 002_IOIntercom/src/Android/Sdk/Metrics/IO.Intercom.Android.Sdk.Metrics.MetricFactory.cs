@@ -99,8 +99,7 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			// Dispatches to the managed ClosedArticle, so a subclass override runs. The result is
 			// returned as a new local reference that the Java caller owns.
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.ClosedArticle (p0, p1, p2));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.ClosedArticle (p0, p1, p2));
 		}
 #pragma warning restore 0169
 
@@ -135,8 +134,7 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			// The returned object becomes a fresh local JNI reference, which the calling Java
 			// frame frees when it returns.
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.ClosedInAppFromFull (p0, p1));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.ClosedInAppFromFull (p0, p1));
 		}
 #pragma warning restore 0169
 
@@ -266,8 +264,7 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 			IO.Intercom.Android.Sdk.Metrics.MetricFactory __this = global::Java.Lang.Object.GetObject<IO.Intercom.Android.Sdk.Metrics.MetricFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.DismissInAppCommentSnippet (p0, p1));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.DismissInAppCommentSnippet (p0, p1));
 		}
 #pragma warning restore 0169
 
@@ -300,8 +297,7 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 			IO.Intercom.Android.Sdk.Metrics.MetricFactory __this = global::Java.Lang.Object.GetObject<IO.Intercom.Android.Sdk.Metrics.MetricFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.DismissInAppMessageSnippet (p0, p1));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.DismissInAppMessageSnippet (p0, p1));
 		}
 #pragma warning restore 0169
 
@@ -332,8 +328,7 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 		{
 			IO.Intercom.Android.Sdk.Metrics.MetricFactory __this = global::Java.Lang.Object.GetObject<IO.Intercom.Android.Sdk.Metrics.MetricFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.DismissedPushNotification (p0, p1));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.DismissedPushNotification (p0, p1));
 		}
 #pragma warning restore 0169
 
@@ -407,8 +402,7 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 		{
 			IO.Intercom.Android.Sdk.Metrics.MetricFactory __this = global::Java.Lang.Object.GetObject<IO.Intercom.Android.Sdk.Metrics.MetricFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.OpenConversationFromConversationList (p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.OpenConversationFromConversationList (p0));
 		}
 #pragma warning restore 0169
 
@@ -439,8 +433,7 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 		{
 			IO.Intercom.Android.Sdk.Metrics.MetricFactory __this = global::Java.Lang.Object.GetObject<IO.Intercom.Android.Sdk.Metrics.MetricFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.OpenConversationsListFromConversation (p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.OpenConversationsListFromConversation (p0));
 		}
 #pragma warning restore 0169
 
@@ -513,8 +506,7 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 			IO.Intercom.Android.Sdk.Metrics.MetricFactory __this = global::Java.Lang.Object.GetObject<IO.Intercom.Android.Sdk.Metrics.MetricFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.OpenedConversationFromFull (p0, p1));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.OpenedConversationFromFull (p0, p1));
 		}
 #pragma warning restore 0169
 
@@ -545,8 +537,7 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 			IO.Intercom.Android.Sdk.Metrics.MetricFactory __this = global::Java.Lang.Object.GetObject<IO.Intercom.Android.Sdk.Metrics.MetricFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.OpenedConversationFromSnippet (p0, p1));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.OpenedConversationFromSnippet (p0, p1));
 		}
 #pragma warning restore 0169
 
@@ -585,8 +576,7 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 			// Gets or creates the managed wrapper for the launcher-type object. DoNotTransfer
 			// leaves the reference with the caller. A null handle gives a null argument.
 			IO.Intercom.Android.Sdk.Overlay.LauncherOpenBehaviour.LauncherType p1 = global::Java.Lang.Object.GetObject<IO.Intercom.Android.Sdk.Overlay.LauncherOpenBehaviour.LauncherType> (native_p1, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.OpenedMessengerConversation (p0, p1));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.OpenedMessengerConversation (p0, p1));
 		}
 #pragma warning restore 0169
 
@@ -617,8 +607,7 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 		{
 			IO.Intercom.Android.Sdk.Metrics.MetricFactory __this = global::Java.Lang.Object.GetObject<IO.Intercom.Android.Sdk.Metrics.MetricFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			IO.Intercom.Android.Sdk.Overlay.LauncherOpenBehaviour.LauncherType p0 = global::Java.Lang.Object.GetObject<IO.Intercom.Android.Sdk.Overlay.LauncherOpenBehaviour.LauncherType> (native_p0, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.OpenedMessengerConversationList (p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.OpenedMessengerConversationList (p0));
 		}
 #pragma warning restore 0169
 
@@ -648,8 +637,7 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 		{
 			IO.Intercom.Android.Sdk.Metrics.MetricFactory __this = global::Java.Lang.Object.GetObject<IO.Intercom.Android.Sdk.Metrics.MetricFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			IO.Intercom.Android.Sdk.Overlay.LauncherOpenBehaviour.LauncherType p0 = global::Java.Lang.Object.GetObject<IO.Intercom.Android.Sdk.Overlay.LauncherOpenBehaviour.LauncherType> (native_p0, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.OpenedMessengerNewConversation (p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.OpenedMessengerNewConversation (p0));
 		}
 #pragma warning restore 0169
 
@@ -679,8 +667,7 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 		{
 			IO.Intercom.Android.Sdk.Metrics.MetricFactory __this = global::Java.Lang.Object.GetObject<IO.Intercom.Android.Sdk.Metrics.MetricFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.OpenedPushOnlyNotification (p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.OpenedPushOnlyNotification (p0));
 		}
 #pragma warning restore 0169
 
@@ -720,8 +707,7 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 			string p4 = JNIEnv.GetString (native_p4, JniHandleOwnership.DoNotTransfer);
 			// Argument positions are kept one for one. Reordering would mislabel the data without
 			// any compile error, since all three strings share one type.
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.ReceivedMessageFromFullWhenClosed (p0, p1, p2, p3, p4));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.ReceivedMessageFromFullWhenClosed (p0, p1, p2, p3, p4));
 		}
 #pragma warning restore 0169
 
@@ -754,8 +740,7 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 			string p2 = JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer);
 			string p3 = JNIEnv.GetString (native_p3, JniHandleOwnership.DoNotTransfer);
 			string p4 = JNIEnv.GetString (native_p4, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.ReceivedMessageFromSnippetWhenClosed (p0, p1, p2, p3, p4));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.ReceivedMessageFromSnippetWhenClosed (p0, p1, p2, p3, p4));
 		}
 #pragma warning restore 0169
 
@@ -785,8 +770,7 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 		{
 			IO.Intercom.Android.Sdk.Metrics.MetricFactory __this = global::Java.Lang.Object.GetObject<IO.Intercom.Android.Sdk.Metrics.MetricFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.ReceivedNotificationFromBadgeWhenMessengerClosed (p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.ReceivedNotificationFromBadgeWhenMessengerClosed (p0));
 		}
 #pragma warning restore 0169
 
@@ -816,8 +800,7 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 		{
 			IO.Intercom.Android.Sdk.Metrics.MetricFactory __this = global::Java.Lang.Object.GetObject<IO.Intercom.Android.Sdk.Metrics.MetricFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.ReceivedPushNotification (p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.ReceivedPushNotification (p0));
 		}
 #pragma warning restore 0169
 
@@ -848,8 +831,7 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 		{
 			IO.Intercom.Android.Sdk.Metrics.MetricFactory __this = global::Java.Lang.Object.GetObject<IO.Intercom.Android.Sdk.Metrics.MetricFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.ReceivedPushOnlyNotification (p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.ReceivedPushOnlyNotification (p0));
 		}
 #pragma warning restore 0169
 
@@ -880,8 +862,7 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 			IO.Intercom.Android.Sdk.Metrics.MetricFactory __this = global::Java.Lang.Object.GetObject<IO.Intercom.Android.Sdk.Metrics.MetricFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p2 = JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer);
 			string p3 = JNIEnv.GetString (native_p3, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.ReceivedReply (p0, p1, p2, p3));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.ReceivedReply (p0, p1, p2, p3));
 		}
 #pragma warning restore 0169
 
@@ -912,8 +893,7 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 			IO.Intercom.Android.Sdk.Metrics.MetricFactory __this = global::Java.Lang.Object.GetObject<IO.Intercom.Android.Sdk.Metrics.MetricFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p2 = JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer);
 			string p3 = JNIEnv.GetString (native_p3, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.ReceivedReplyFromSnippetWhenClosed (p0, p1, p2, p3));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.ReceivedReplyFromSnippetWhenClosed (p0, p1, p2, p3));
 		}
 #pragma warning restore 0169
 
@@ -944,8 +924,7 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 			IO.Intercom.Android.Sdk.Metrics.MetricFactory __this = global::Java.Lang.Object.GetObject<IO.Intercom.Android.Sdk.Metrics.MetricFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			string p2 = JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SentInConversation (p0, p1, p2));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.SentInConversation (p0, p1, p2));
 		}
 #pragma warning restore 0169
 
@@ -976,8 +955,7 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 			IO.Intercom.Android.Sdk.Metrics.MetricFactory __this = global::Java.Lang.Object.GetObject<IO.Intercom.Android.Sdk.Metrics.MetricFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			string p2 = JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SentInNewConversation (p0, p1, p2));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.SentInNewConversation (p0, p1, p2));
 		}
 #pragma warning restore 0169
 
@@ -1011,8 +989,7 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 			// Wrapped with DoNotTransfer. The Java caller keeps ownership of the location
 			// reference, and a null handle gives null.
 			IO.Intercom.Android.Sdk.Conversation.ReactionInputView.ReactionLocation p3 = global::Java.Lang.Object.GetObject<IO.Intercom.Android.Sdk.Conversation.ReactionInputView.ReactionLocation> (native_p3, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SentReaction (p0, p1, p2, p3));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.SentReaction (p0, p1, p2, p3));
 		}
 #pragma warning restore 0169
 
@@ -1042,8 +1019,7 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 		{
 			IO.Intercom.Android.Sdk.Metrics.MetricFactory __this = global::Java.Lang.Object.GetObject<IO.Intercom.Android.Sdk.Metrics.MetricFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.StartConversation (p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.StartConversation (p0));
 		}
 #pragma warning restore 0169
 
@@ -1074,8 +1050,7 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 			IO.Intercom.Android.Sdk.Metrics.MetricFactory __this = global::Java.Lang.Object.GetObject<IO.Intercom.Android.Sdk.Metrics.MetricFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.ViewedArticle (p0, p1));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.ViewedArticle (p0, p1));
 		}
 #pragma warning restore 0169
 
@@ -1106,8 +1081,7 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 			IO.Intercom.Android.Sdk.Metrics.MetricFactory __this = global::Java.Lang.Object.GetObject<IO.Intercom.Android.Sdk.Metrics.MetricFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.ViewedInAppFromFull (p0, p1));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.ViewedInAppFromFull (p0, p1));
 		}
 #pragma warning restore 0169
 
@@ -1139,8 +1113,7 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			string p2 = JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.ViewedInAppFromMessenger (p0, p1, p2));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.ViewedInAppFromMessenger (p0, p1, p2));
 		}
 #pragma warning restore 0169
 
@@ -1171,8 +1144,7 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 			IO.Intercom.Android.Sdk.Metrics.MetricFactory __this = global::Java.Lang.Object.GetObject<IO.Intercom.Android.Sdk.Metrics.MetricFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.ViewedInAppFromSnippet (p0, p1));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.ViewedInAppFromSnippet (p0, p1));
 		}
 #pragma warning restore 0169
 
@@ -1203,8 +1175,7 @@ namespace IO.Intercom.Android.Sdk.Metrics {
 		{
 			IO.Intercom.Android.Sdk.Metrics.MetricFactory __this = global::Java.Lang.Object.GetObject<IO.Intercom.Android.Sdk.Metrics.MetricFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.ViewedPushNotification (p0));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.ViewedPushNotification (p0));
 		}
 #pragma warning restore 0169
 

@@ -119,10 +119,9 @@ namespace IO.Intercom.Android.Sdk.Blocks.BlockInterfaces {
 			// The container comes in last in the Java signature, after the two flags, which pass
 			// through unchanged as bool.
 			global::Android.Views.ViewGroup p3 = global::Java.Lang.Object.GetObject<global::Android.Views.ViewGroup> (native_p3, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			global::Android.Views.View __ret = __this.AddNotificationChannelsCardBlock (p0, p1, p2, p3);
 			// Java needs a JNI reference it can use after the callback returns, so the managed
 			// View is handed back as a fresh local reference.
-			return JNIEnv.ToLocalJniHandle (__ret);
+			return JNIEnv.ToLocalJniHandle (__this.AddNotificationChannelsCardBlock (p0, p1, p2, p3));
 		}
 
 		public unsafe global::Android.Views.View AddNotificationChannelsCardBlock (global::IO.Intercom.Android.Sdk.Blocks.Models.NotificationChannelsCard p0, bool p1, bool p2, global::Android.Views.ViewGroup p3)
@@ -230,10 +229,9 @@ namespace IO.Intercom.Android.Sdk.Blocks.BlockInterfaces {
 			// like any other object.
 			global::IO.Intercom.Android.Sdk.Blocks.BlockAlignment p1 = global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Blocks.BlockAlignment> (native_p1, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			global::Android.Views.ViewGroup p4 = global::Java.Lang.Object.GetObject<global::Android.Views.ViewGroup> (native_p4, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			global::Android.Views.View __ret = __this.AddParagraph (p0, p1, p2, p3, p4);
 			// The returned View goes back to Java as a new local reference that the caller can use
 			// after this method returns.
-			return JNIEnv.ToLocalJniHandle (__ret);
+			return JNIEnv.ToLocalJniHandle (__this.AddParagraph (p0, p1, p2, p3, p4));
 		}
 
 		public unsafe global::Android.Views.View AddParagraph (global::Android.Text.ISpanned p0, global::IO.Intercom.Android.Sdk.Blocks.BlockAlignment p1, bool p2, bool p3, global::Android.Views.ViewGroup p4)
@@ -336,9 +334,8 @@ namespace IO.Intercom.Android.Sdk.Blocks.BlockInterfaces {
 			global::IO.Intercom.Android.Sdk.Blocks.BlockInterfaces.ILinkBlock __this = global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Blocks.BlockInterfaces.ILinkBlock> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			global::IO.Intercom.Android.Sdk.Blocks.Models.Link p0 = global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Blocks.Models.Link> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			global::Android.Views.ViewGroup p3 = global::Java.Lang.Object.GetObject<global::Android.Views.ViewGroup> (native_p3, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			global::Android.Views.View __ret = __this.AddLinkBlock (p0, p1, p2, p3);
 			// The managed View is returned as a new local JNI reference for the Java caller.
-			return JNIEnv.ToLocalJniHandle (__ret);
+			return JNIEnv.ToLocalJniHandle (__this.AddLinkBlock (p0, p1, p2, p3));
 		}
 
 		public unsafe global::Android.Views.View AddLinkBlock (global::IO.Intercom.Android.Sdk.Blocks.Models.Link p0, bool p1, bool p2, global::Android.Views.ViewGroup p3)
@@ -440,9 +437,8 @@ namespace IO.Intercom.Android.Sdk.Blocks.BlockInterfaces {
 			// the caller's reference is not taken over. Its elements are read as strings.
 			global::System.Collections.Generic.IList<string> p0 = global::Android.Runtime.JavaList<string>.FromJniHandle (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			global::Android.Views.ViewGroup p3 = global::Java.Lang.Object.GetObject<global::Android.Views.ViewGroup> (native_p3, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			global::Android.Views.View __ret = __this.AddOrderedList (p0, p1, p2, p3);
 			// The resulting View is handed back to Java as a new local reference.
-			return JNIEnv.ToLocalJniHandle (__ret);
+			return JNIEnv.ToLocalJniHandle (__this.AddOrderedList (p0, p1, p2, p3));
 		}
 
 		public unsafe global::Android.Views.View AddOrderedList (global::System.Collections.Generic.IList<string> p0, bool p1, bool p2, global::Android.Views.ViewGroup p3)
@@ -543,9 +539,8 @@ namespace IO.Intercom.Android.Sdk.Blocks.BlockInterfaces {
 			// Java keeps ownership of the attachment reference, hence DoNotTransfer.
 			global::IO.Intercom.Android.Sdk.Blocks.Models.BlockAttachment p0 = global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Blocks.Models.BlockAttachment> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			global::Android.Views.ViewGroup p3 = global::Java.Lang.Object.GetObject<global::Android.Views.ViewGroup> (native_p3, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			global::Android.Views.View __ret = __this.AddAttachment (p0, p1, p2, p3);
 			// The View is returned to Java as a new local reference.
-			return JNIEnv.ToLocalJniHandle (__ret);
+			return JNIEnv.ToLocalJniHandle (__this.AddAttachment (p0, p1, p2, p3));
 		}
 
 		public unsafe global::Android.Views.View AddAttachment (global::IO.Intercom.Android.Sdk.Blocks.Models.BlockAttachment p0, bool p1, bool p2, global::Android.Views.ViewGroup p3)
@@ -649,9 +644,8 @@ namespace IO.Intercom.Android.Sdk.Blocks.BlockInterfaces {
 			// The alignment is a Java object and is wrapped without taking ownership.
 			global::IO.Intercom.Android.Sdk.Blocks.BlockAlignment p3 = global::Java.Lang.Object.GetObject<global::IO.Intercom.Android.Sdk.Blocks.BlockAlignment> (native_p3, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			global::Android.Views.ViewGroup p6 = global::Java.Lang.Object.GetObject<global::Android.Views.ViewGroup> (native_p6, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			global::Android.Views.View __ret = __this.AddImage (p0, p1, p2, p3, p4, p5, p6);
 			// The View goes back to Java as a fresh local reference.
-			return JNIEnv.ToLocalJniHandle (__ret);
+			return JNIEnv.ToLocalJniHandle (__this.AddImage (p0, p1, p2, p3, p4, p5, p6));
 		}
 
 		public unsafe global::Android.Views.View AddImage (string p0, int p1, int p2, global::IO.Intercom.Android.Sdk.Blocks.BlockAlignment p3, bool p4, bool p5, global::Android.Views.ViewGroup p6)
